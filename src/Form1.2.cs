@@ -65,10 +65,10 @@ namespace 自动字幕3._0
             {
                 // The FileInfo only names a path, to get its folder; no a.png is created. The
                 // folder is created first so it exists before DeleteFile is called.
-                FileInfo fi = new FileInfo(savefile + "\\字幕工具_批量生成字幕预览图(可删除)\\a.png");
+                FileInfo fi = new FileInfo(savefile + "/重度拜金患者_批量生成字幕预览图(可删除)/a.png");
                 DirectoryInfo di = fi.Directory;
                 if (!di.Exists) di.Create();
-                DeleteFile(savefile + "\\字幕工具_批量生成字幕预览图(可删除)");
+                DeleteFile(savefile + "/重度拜金患者_批量生成字幕预览图(可删除)");
             }
             catch
             {
@@ -544,7 +544,7 @@ namespace 自动字幕3._0
         {
             // As in btn_close_MouseUp, FileInfo is only used to get the 字幕图片 folder, which is
             // created if absent. Explorer then opens savefile itself.
-            FileInfo fi = new FileInfo(savefile + "\\字幕图片\\a.png");
+            FileInfo fi = new FileInfo(savefile + "/字幕图片/a.png");
             DirectoryInfo di = fi.Directory;
             if (!di.Exists) di.Create();
             Process.Start("explorer", savefile);

@@ -365,7 +365,7 @@ namespace 自动字幕3._0
                                 {
                                     // FileInfo on a fixed file name is used only to reach the 字幕图片
                                     // folder, which is created on first use.
-                                    FileInfo CreatefileInfo = new FileInfo(savefile + @"\字幕图片\a.png");
+                                    FileInfo CreatefileInfo = new FileInfo(savefile + "/字幕图片/a.png");
                                     DirectoryInfo myCreateDirectoryInfo = CreatefileInfo.Directory;
                                     if (!myCreateDirectoryInfo.Exists)
                                     {
@@ -374,11 +374,11 @@ namespace 自动字幕3._0
                                     // File names use the 1-based line number followed by the line
                                     // text.
                                     string filename = "第" + (index + 1) + "句：" + DCH + ".png";
-                                    string savePath = savefile + @"\字幕图片\" + filename;
+                                    string savePath = savefile + "/字幕图片/" + filename;
                                     try
                                     {
                                         filename = "第" + (index + 1) + "句：" + DCH + ".png";
-                                        savePath = savefile + @"\字幕图片\" + filename;
+                                        savePath = savefile + "/字幕图片/" + filename;
                                         bit.Save(savePath);
                                     }
                                     catch
@@ -388,7 +388,7 @@ namespace 自动字幕3._0
                                         // file names, the image is saved again under a fixed name
                                         // that keeps only the line number.
                                         filename = "第" + (index + 1) + "句：本句中有不能作为文件名的字符（不影响字幕图片）.png";
-                                        savePath = savefile + @"\字幕图片\" + filename;
+                                        savePath = savefile + "/字幕图片/" + filename;
                                         bit.Save(savePath);
                                     }
 
@@ -431,6 +431,7 @@ namespace 自动字幕3._0
                     if ((richTextduqu.GetLineFromCharIndex(richTextduqu.TextLength) + 1) % 2 != 0)//判断数据列表是否为双数
                     {
                         MessageBox.Show("内容为单数行，不能生成双语字幕");
+                        return;
                     }
                     else
                     {
@@ -974,19 +975,19 @@ namespace 自动字幕3._0
                                     {
                                         // The folder is checked on every pair, so it is created
                                         // again if it is removed during a run.
-                                        FileInfo CreatefileInfo = new FileInfo(savefile + @"\字幕图片\a.png");
+                                        FileInfo CreatefileInfo = new FileInfo(savefile + "/字幕图片/a.png");
                                         DirectoryInfo myCreateDirectoryInfo = CreatefileInfo.Directory;
                                         if (!myCreateDirectoryInfo.Exists)
                                         {
                                             myCreateDirectoryInfo.Create();
                                         }
                                         string filename = "第" + (index + 1) + "句：" + DCH + ".png";
-                                        string savePath = savefile + @"\字幕图片\" + filename;
+                                        string savePath = savefile + "/字幕图片/" + filename;
                                         try
                                         {
                                             // The pair is named after its first line only.
                                             filename = "第" + (index + 1) + "句：" + DCH + ".png";
-                                            savePath = savefile + @"\字幕图片\" + filename;
+                                            savePath = savefile + "/字幕图片/" + filename;
                                             bit.Save(savePath);
                                         }
                                         catch
@@ -995,7 +996,7 @@ namespace 自动字幕3._0
                                             // saved falls back to one that keeps only the line
                                             // number.
                                             filename = "第" + (index + 1) + "句：本句中有不能作为文件名的字符（不影响字幕图片）.png";
-                                            savePath = savefile + @"\字幕图片\" + filename;
+                                            savePath = savefile + "/字幕图片/" + filename;
                                             bit.Save(savePath);
                                         }
 
@@ -1028,9 +1029,8 @@ namespace 自动字幕3._0
                         }
                     }
                 }
-                // CreatefailS is empty whenever nothing was added to it. This includes runs where
-                // no line was attempted, such as after the odd-line-count message, so the success
-                // message appears then too.
+                // CreatefailS is empty whenever nothing was added to it. The odd-line-count refusal
+                // has already returned, so it never reaches the success message.
                 if(CreatefailS=="")
                 { 
                     MessageBox.Show("全部字幕生成成功！");
@@ -1096,7 +1096,7 @@ namespace 自动字幕3._0
         {
             // DirectoryInfo.Create also creates any missing parents, so savefile exists before
             // Explorer is asked to open it.
-            FileInfo CreatefileInfo = new FileInfo(savefile + @"\字幕图片\a.png");
+            FileInfo CreatefileInfo = new FileInfo(savefile + "/字幕图片/a.png");
             DirectoryInfo myCreateDirectoryInfo = CreatefileInfo.Directory;
             if (!myCreateDirectoryInfo.Exists)
             {

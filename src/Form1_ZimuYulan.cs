@@ -203,7 +203,7 @@ namespace 自动字幕3._0 {
                                 try {
                                     // This file name only serves to obtain the preview directory.
                                     // No file with that name is written here.
-                                    System.IO.FileInfo file = new System.IO.FileInfo(savefile + @"\重度拜金患者_批量生成字幕预览图(可删除)\" + "a" + ".png");
+                                    System.IO.FileInfo file = new System.IO.FileInfo(savefile + "/重度拜金患者_批量生成字幕预览图(可删除)/" + "a" + ".png");
                                     System.IO.DirectoryInfo dir = file.Directory;
                                     if (dir.Exists == false)//如果没有该目录，新建
                                     {
@@ -211,7 +211,7 @@ namespace 自动字幕3._0 {
                                     }
                                     //产生文件名
                                     string yulan = "quavedex_预览图" + System.DateTime.Now.ToFileTimeUtc().ToString() + ".png";
-                                    yulanPath = savefile + @"\重度拜金患者_批量生成字幕预览图(可删除)\" + yulan;
+                                    yulanPath = savefile + "/重度拜金患者_批量生成字幕预览图(可删除)/" + yulan;
                                     // Saved before the clear below, so the file holds the finished
                                     // frame. With no format given, a bitmap created in memory is
                                     // written by GDI+ as PNG, which matches the .png name.
@@ -428,7 +428,7 @@ namespace 自动字幕3._0 {
                                     System.Windows.Forms.MessageBox.Show("预览失败");
                                 }
                                 try {
-                                    System.IO.FileInfo file1 = new System.IO.FileInfo(savefile + @"\重度拜金患者_批量生成字幕预览图(可删除)\" + "a" + ".png");
+                                    System.IO.FileInfo file1 = new System.IO.FileInfo(savefile + "/重度拜金患者_批量生成字幕预览图(可删除)/" + "a" + ".png");
                                     System.IO.DirectoryInfo dir1 = file1.Directory;
                                     if (dir1.Exists == false)//如果没有该目录，新建
                                     {
@@ -436,7 +436,7 @@ namespace 自动字幕3._0 {
                                     }
                                     //产生文件名
                                     string yulan1 = "quavedex_预览图" + System.DateTime.Now.ToFileTimeUtc().ToString() + ".png";
-                                    yulanPath = savefile + @"\重度拜金患者_批量生成字幕预览图(可删除)\" + yulan1;
+                                    yulanPath = savefile + "/重度拜金患者_批量生成字幕预览图(可删除)/" + yulan1;
                                     bit.Save(yulanPath);
                                     g.Clear(System.Drawing.Color.FromArgb(0, System.Drawing.Color.White));
                                     dg.DrawImage((System.Drawing.Image)bit, 0, 0);
@@ -549,7 +549,7 @@ namespace 自动字幕3._0 {
                                     System.Windows.Forms.MessageBox.Show("预览失败");
                                 }
                                 try {
-                                    System.IO.FileInfo file = new System.IO.FileInfo(savefile + @"\重度拜金患者_批量生成字幕预览图(可删除)\" + "a" + ".png");
+                                    System.IO.FileInfo file = new System.IO.FileInfo(savefile + "/重度拜金患者_批量生成字幕预览图(可删除)/" + "a" + ".png");
                                     System.IO.DirectoryInfo dir = file.Directory;
                                     if (dir.Exists == false)//如果没有该目录，新建
                                     {
@@ -557,7 +557,7 @@ namespace 自动字幕3._0 {
                                     }
                                     //产生文件名
                                     string yulan = "quavedex_预览图" + System.DateTime.Now.ToFileTimeUtc().ToString() + ".png";
-                                    yulanPath = savefile + @"\重度拜金患者_批量生成字幕预览图(可删除)\" + yulan;
+                                    yulanPath = savefile + "/重度拜金患者_批量生成字幕预览图(可删除)/" + yulan;
                                     bit.Save(yulanPath);
                                     g.Clear(System.Drawing.Color.FromArgb(0, System.Drawing.Color.White));
                                     dg.DrawImage((System.Drawing.Image)bit, 0, 0);
@@ -724,7 +724,7 @@ namespace 自动字幕3._0 {
                                     System.Windows.Forms.MessageBox.Show("预览失败");
                                 }
                                 try {
-                                    System.IO.FileInfo file = new System.IO.FileInfo(savefile + @"\重度拜金患者_批量生成字幕预览图(可删除)\" + "a" + ".png");
+                                    System.IO.FileInfo file = new System.IO.FileInfo(savefile + "/重度拜金患者_批量生成字幕预览图(可删除)/" + "a" + ".png");
                                     System.IO.DirectoryInfo dir = file.Directory;
                                     if (dir.Exists == false)//如果没有该目录，新建
                                     {
@@ -732,7 +732,7 @@ namespace 自动字幕3._0 {
                                     }
                                     //产生文件名
                                     string yulan = "quavedex_预览图" + System.DateTime.Now.ToFileTimeUtc().ToString() + ".png";
-                                    yulanPath = savefile + @"\重度拜金患者_批量生成字幕预览图(可删除)\" + yulan;
+                                    yulanPath = savefile + "/重度拜金患者_批量生成字幕预览图(可删除)/" + yulan;
                                     bit.Save(yulanPath);
                                     g.Clear(System.Drawing.Color.FromArgb(0, System.Drawing.Color.White));
                                     dg.DrawImage((System.Drawing.Image)bit, 0, 0);
@@ -934,7 +934,7 @@ namespace 自动字幕3._0 {
                                 }
                                 try {
                                     // Only the directory of this path is used.
-                                    System.IO.FileInfo file = new System.IO.FileInfo(savefile + @"\重度拜金患者_批量生成字幕预览图(可删除)\" + "a" + ".png");
+                                    System.IO.FileInfo file = new System.IO.FileInfo(savefile + "/重度拜金患者_批量生成字幕预览图(可删除)/" + "a" + ".png");
                                     System.IO.DirectoryInfo dir = file.Directory;
                                     if (dir.Exists == false)//如果没有该目录，新建
                                     {
@@ -942,7 +942,7 @@ namespace 自动字幕3._0 {
                                     }
                                     //产生文件名
                                     string yulan = "quavedex_预览图" + System.DateTime.Now.ToFileTimeUtc().ToString() + ".png";
-                                    yulanPath = savefile + @"\重度拜金患者_批量生成字幕预览图(可删除)\" + yulan;
+                                    yulanPath = savefile + "/重度拜金患者_批量生成字幕预览图(可删除)/" + yulan;
                                     bit.Save(yulanPath);
                                     // Cleared only after Save, so the written file keeps the drawn
                                     // frame.
@@ -1142,7 +1142,7 @@ namespace 自动字幕3._0 {
                                 }
                                 try {
                                     // Only the directory of this path is used.
-                                    System.IO.FileInfo file1 = new System.IO.FileInfo(savefile + @"\重度拜金患者_批量生成字幕预览图(可删除)\" + "a" + ".png");
+                                    System.IO.FileInfo file1 = new System.IO.FileInfo(savefile + "/重度拜金患者_批量生成字幕预览图(可删除)/" + "a" + ".png");
                                     System.IO.DirectoryInfo dir1 = file1.Directory;
                                     if (dir1.Exists == false)//如果没有该目录，新建
                                     {
@@ -1150,7 +1150,7 @@ namespace 自动字幕3._0 {
                                     }
                                     //产生文件名
                                     string yulan1 = "quavedex_预览图" + System.DateTime.Now.ToFileTimeUtc().ToString() + ".png";
-                                    yulanPath = savefile + @"\重度拜金患者_批量生成字幕预览图(可删除)\" + yulan1;
+                                    yulanPath = savefile + "/重度拜金患者_批量生成字幕预览图(可删除)/" + yulan1;
                                     bit.Save(yulanPath);
                                     // Cleared only after Save, so the file keeps the frame.
                                     g.Clear(System.Drawing.Color.FromArgb(0, System.Drawing.Color.White));
@@ -1257,7 +1257,7 @@ namespace 自动字幕3._0 {
                                     System.Windows.Forms.MessageBox.Show("预览失败");
                                 }
                                 try {
-                                    System.IO.FileInfo file = new System.IO.FileInfo(savefile + @"\重度拜金患者_批量生成字幕预览图(可删除)\" + "a" + ".png");
+                                    System.IO.FileInfo file = new System.IO.FileInfo(savefile + "/重度拜金患者_批量生成字幕预览图(可删除)/" + "a" + ".png");
                                     System.IO.DirectoryInfo dir = file.Directory;
                                     if (dir.Exists == false)//如果没有该目录，新建
                                     {
@@ -1265,7 +1265,7 @@ namespace 自动字幕3._0 {
                                     }
                                     //产生文件名
                                     string yulan = "quavedex_预览图" + System.DateTime.Now.ToFileTimeUtc().ToString() + ".png";
-                                    yulanPath = savefile + @"\重度拜金患者_批量生成字幕预览图(可删除)\" + yulan;
+                                    yulanPath = savefile + "/重度拜金患者_批量生成字幕预览图(可删除)/" + yulan;
                                     bit.Save(yulanPath);
                                     g.Clear(System.Drawing.Color.FromArgb(0, System.Drawing.Color.White));
                                     dg.DrawImage((System.Drawing.Image)bit, 0, 0);
@@ -1435,7 +1435,7 @@ namespace 自动字幕3._0 {
                                     System.Windows.Forms.MessageBox.Show("预览失败");
                                 }
                                 try {
-                                    System.IO.FileInfo file = new System.IO.FileInfo(savefile + @"\重度拜金患者_批量生成字幕预览图(可删除)\" + "a" + ".png");
+                                    System.IO.FileInfo file = new System.IO.FileInfo(savefile + "/重度拜金患者_批量生成字幕预览图(可删除)/" + "a" + ".png");
                                     System.IO.DirectoryInfo dir = file.Directory;
                                     if (dir.Exists == false)//如果没有该目录，新建
                                     {
@@ -1443,7 +1443,7 @@ namespace 自动字幕3._0 {
                                     }
                                     //产生文件名
                                     string yulan = "quavedex_预览图" + System.DateTime.Now.ToFileTimeUtc().ToString() + ".png";
-                                    yulanPath = savefile + @"\重度拜金患者_批量生成字幕预览图(可删除)\" + yulan;
+                                    yulanPath = savefile + "/重度拜金患者_批量生成字幕预览图(可删除)/" + yulan;
                                     bit.Save(yulanPath);
                                     // Cleared only after Save, so the file keeps the frame.
                                     g.Clear(System.Drawing.Color.FromArgb(0, System.Drawing.Color.White));

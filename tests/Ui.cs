@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -85,14 +87,73 @@ namespace 自动字幕3._0.Tests
             typeof(Form1).GetField(name, Any).SetValue(form, value);
         }
 
-        /// <summary>调用一个私有处理函数；鼠标事件的参数如同 WinForms 所给。</summary>
-        public static void Call(this Form1 form, string handler, object args = null)
+        /// <summary>
+        /// 调用一个私有处理函数（鼠标事件的参数如同 WinForms 所给），其间的对话框用 answer 作答。
+        /// 返回消息框的文字。
+        /// </summary>
+        public static List<string> Call(this Form1 form, string handler, object args = null, object answer = null)
         {
             MethodInfo m = typeof(Form1).GetMethod(handler, Any);
             Type argType = m.GetParameters().Length > 1 ? m.GetParameters()[1].ParameterType : null;
             if (args == null && argType == typeof(MouseEventArgs)) args = Mouse(MouseButtons.Left, 0, 0);
             if (args == null && argType != null) args = EventArgs.Empty;
-            m.Invoke(form, argType == null ? new object[0] : new[] { form, args });
+            return Answer(() => m.Invoke(form, argType == null ? new object[0] : new[] { form, args }), answer);
+        }
+
+        /// <summary>不透明（alpha 过半）的像素，按 [y, x]。</summary>
+        static bool[,] Ink(Bitmap bitmap)
+        {
+            var data = bitmap.LockBits(new Rectangle(Point.Empty, bitmap.Size), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+            var bytes = new byte[data.Stride * bitmap.Height];
+            Marshal.Copy(data.Scan0, bytes, 0, bytes.Length);
+            bitmap.UnlockBits(data);
+            var ink = new bool[bitmap.Height, bitmap.Width];
+            for (int y = 0; y < bitmap.Height; y++)
+                for (int x = 0; x < bitmap.Width; x++)
+                    ink[y, x] = bytes[y * data.Stride + x * 4 + 3] > 128;
+            return ink;
+        }
+
+        /// <summary>矩形内不透明的像素数。</summary>
+        public static int Opaque(Bitmap bitmap, Rectangle area)
+        {
+            bool[,] ink = Ink(bitmap);
+            int n = 0;
+            for (int y = area.Top; y < area.Bottom; y++)
+                for (int x = area.Left; x < area.Right; x++)
+                    if (ink[y, x]) n++;
+            return n;
+        }
+
+        /// <summary>不透明像素的外框。</summary>
+        public static Rectangle InkBounds(Bitmap bitmap)
+        {
+            bool[,] ink = Ink(bitmap);
+            int left = bitmap.Width, top = bitmap.Height, right = -1, bottom = -1;
+            for (int y = 0; y < bitmap.Height; y++)
+                for (int x = 0; x < bitmap.Width; x++)
+                    if (ink[y, x])
+                    {
+                        left = Math.Min(left, x); right = Math.Max(right, x);
+                        top = Math.Min(top, y); bottom = Math.Max(bottom, y);
+                    }
+            return Rectangle.FromLTRB(left, top, right + 1, bottom + 1);
+        }
+
+        /// <summary>含不透明像素的行分成几段（以空行隔开），即几行字。</summary>
+        public static int TextRows(Bitmap bitmap)
+        {
+            bool[,] ink = Ink(bitmap);
+            int rows = 0;
+            bool before = false;
+            for (int y = 0; y < bitmap.Height; y++)
+            {
+                bool row = false;
+                for (int x = 0; x < bitmap.Width && !row; x++) row = ink[y, x];
+                if (row && !before) rows++;
+                before = row;
+            }
+            return rows;
         }
 
         public static MouseEventArgs Mouse(MouseButtons button, int x, int y)
