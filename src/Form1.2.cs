@@ -365,8 +365,8 @@ namespace 自动字幕3._0
             richTextSAVEStyle.AppendText(Environment.NewLine);
             richTextSAVEStyle.AppendText(duiqifangshi.ToString());
             richTextSAVEStyle.AppendText(Environment.NewLine);
-            // The line count comes from the index of the last character's line, plus one. An empty
-            // box writes 0, so the loader appends nothing.
+            // The line count is the number of lines the text holds. An empty box writes 0, so the
+            // loader appends nothing.
             int n;
             if (richTextduqu.Text == "")
             {
@@ -374,9 +374,8 @@ namespace 自动字幕3._0
             }
             else
             {
-                // A text ending in a newline counts its empty last line too. For example,
-                // "a\r\nb\r\n" gives 3.
-                n = richTextduqu.GetLineFromCharIndex(richTextduqu.TextLength) + 1;
+                // Lines counts real lines, not the wrapped lines on screen.
+                n = richTextduqu.Lines.Length;
             }
             richTextSAVEStyle.AppendText(n.ToString());
             richTextSAVEStyle.AppendText(Environment.NewLine);
@@ -519,11 +518,11 @@ namespace 自动字幕3._0
                 string line = "";
                 while ((line = sr.ReadLine()) != null)
                 {
-                    // Every line, including the last, is followed by a newline, so text loaded
-                    // here always ends with one.
                     text += line + System.Environment.NewLine;
                 }
-                richTextduqu.Text = text;
+                // The newline after the last line is dropped, so the loaded text does not end in
+                // an empty line.
+                richTextduqu.Text = text.Substring(0, Math.Max(0, text.Length - System.Environment.NewLine.Length));
                 Font font0 = new Font(FontFamily.GenericMonospace, 10, FontStyle.Regular);
                 richTextduqu.Font = font0;
                 richTextduqu.SelectAll();

@@ -25,11 +25,8 @@ namespace 自动字幕3._0
             {
                 if (twolanguage == 1)
                 {
-                    // The count comes from the line that holds the last character, so text ending
-                    // in a newline adds one empty line. If this count is larger than Lines.Length,
-                    // reading Lines[index] throws and the outer catch records that index as
-                    // failed.
-                    int LB = richTextduqu.GetLineFromCharIndex(richTextduqu.TextLength) + 1;//待生成列表 行数
+                    // Lines counts real lines, not the wrapped lines on screen.
+                    int LB = richTextduqu.Lines.Length;//待生成列表 行数
                     for (int index = 0; index < LB; index++)//遍历待生成列表 的行数
                     {//获取待生成列表的单行文字
                         // DCH starts as the index text, so if reading Lines[index] throws, the
@@ -428,7 +425,7 @@ namespace 自动字幕3._0
                 }
                 else if (twolanguage == 2)
                 {
-                    if ((richTextduqu.GetLineFromCharIndex(richTextduqu.TextLength) + 1) % 2 != 0)//判断数据列表是否为双数
+                    if (richTextduqu.Lines.Length % 2 != 0)//判断数据列表是否为双数
                     {
                         MessageBox.Show("内容为单数行，不能生成双语字幕");
                         return;
@@ -437,7 +434,7 @@ namespace 自动字幕3._0
                     {
                         // The step of 2 means each image and its file name take their number and
                         // text from the first line of the pair only.
-                        int LB = richTextduqu.GetLineFromCharIndex(richTextduqu.TextLength) + 1;//获取数据列表行数
+                        int LB = richTextduqu.Lines.Length;//获取数据列表行数
                         for (int index = 0; index < LB; index += 2)//遍历 数据列表 的行数。以 两句 为循环
                         {
                             //获取数据列表的两行文字

@@ -754,11 +754,10 @@ namespace 自动字幕3._0 {
                 try {
                     switch (twolanguage) {
                         case 1:
-                            // The line number of the character at TextLength, plus one, is used as
-                            // the loop's line count. Every Lines access below is inside the try,
-                            // so an index outside Lines ends in the catch and does not leave the
-                            // method.
-                            int count = richTextduqu.GetLineFromCharIndex(richTextduqu.TextLength) + 1;//这个控件总共多少行
+                            // Lines.Length, the real line count, is the loop's count. Every Lines
+                            // access below is inside the try, so an index outside Lines ends in
+                            // the catch and does not leave the method.
+                            int count = richTextduqu.Lines.Length;//这个控件总共多少行
                             int index = 0;//记录第几行
                             for (int i = 0; i < count; i++) {
                                 char[] zimu11 = richTextduqu.Lines[index].ToCharArray();
@@ -778,7 +777,7 @@ namespace 自动字幕3._0 {
                             }
                             break;
                         case 2:
-                            int count1 = richTextduqu.GetLineFromCharIndex(richTextduqu.TextLength) + 1;//这个控件总共多少行
+                            int count1 = richTextduqu.Lines.Length;//这个控件总共多少行
                             int index1 = 0;//记录第几行
                             // Lines are read in pairs. Even indices 0, 2, 4 hold first-language
                             // lines, and each is followed by its second-language line. Only the
