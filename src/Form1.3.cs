@@ -521,14 +521,14 @@ namespace 自动字幕3._0
                         {
                             y坐标 = y坐标 + sf.Height + zimujianju;
                         }
-                        if (sf.Height > max宽度)
+                        if (sf.Width > max宽度)
                         {
-                            max宽度 = sf.Height;//记录最宽高度
+                            max宽度 = sf.Width;//记录最宽宽度
                         }
                     }
 
-                    // The vertical plate extends left from zimuX by max宽度, which comes from the
-                    // tallest glyph height. It runs down by y坐标, the summed column length.
+                    // The vertical plate extends left from zimuX by max宽度, the widest glyph's
+                    // width. It runs down by y坐标, the summed column length.
                     myGraphics2.FillRectangle(beijinBrush, zimuX + beijinH - max宽度, zimuY + beijinZ, max宽度, y坐标);
 
                     x坐标 = zimuX;
@@ -630,9 +630,9 @@ namespace 自动字幕3._0
                         {
                             y坐标 = y坐标 + sf.Height + zimujianju;
                         }
-                        if (sf.Height > max宽度)
+                        if (sf.Width > max宽度)
                         {
-                            max宽度 = sf.Height;//记录最宽高度
+                            max宽度 = sf.Width;//记录最宽宽度
                         }
                     }
 
@@ -722,9 +722,9 @@ namespace 自动字幕3._0
                         {
                             y坐标 = y坐标 + sf.Height + zimujianju;
                         }
-                        if (sf.Height > max宽度)
+                        if (sf.Width > max宽度)
                         {
-                            max宽度 = sf.Height;//记录最宽高度
+                            max宽度 = sf.Width;//记录最宽宽度
                         }
                     }
 

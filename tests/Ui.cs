@@ -100,6 +100,12 @@ namespace 自动字幕3._0.Tests
             return Answer(() => m.Invoke(form, argType == null ? new object[0] : new[] { form, args }), answer);
         }
 
+        /// <summary>在文本框里输入（或粘贴）text，返回消息框的文字。</summary>
+        public static List<string> Type(this Form1 form, string box, string text)
+        {
+            return Answer(() => form.Get<TextBox>(box).Text = text);
+        }
+
         /// <summary>不透明（alpha 过半）的像素，按 [y, x]。</summary>
         static bool[,] Ink(Bitmap bitmap)
         {
