@@ -202,6 +202,12 @@ namespace 自动字幕3._0
                     this.textyinyingH.Text = yinyingH.ToString();
                     yinyingZ = int.Parse(richTextSAVEStyle.Lines[28]);
                     this.textyinyingZ.Text = yinyingZ.ToString();
+                    // A transparency equal to its box's text raises no TextChanged, so the brushes
+                    // and the pen are rebuilt here from the loaded colours and transparencies.
+                    beijinBrush.Color = Color.FromArgb(beijinTMD, beijincolor);
+                    miaobianBrush.Color = Color.FromArgb(miaobianTMD, miaobiancolor);
+                    miaobianpen.Color = miaobianBrush.Color;
+                    yinyingBrush.Color = Color.FromArgb(yinyingTMD, yinyingcolor);
 
                     shipinKuan = int.Parse(richTextSAVEStyle.Lines[29]);
                     this.textshipinKuan.Text = shipinKuan.ToString();
@@ -399,9 +405,9 @@ namespace 自动字幕3._0
             {
                 try
                 {
-                    // SaveFile and LoadFile both default to RTF. Switching either one to plain
-                    // text would drop the fonts carried on the first six characters.
-                    richTextSAVEStyle.SaveFile(saveFileDialog.FileName);
+                    // Saved as RTF whatever the file name, since LoadFile reads RTF. Plain text
+                    // would drop the fonts carried on the first six characters.
+                    richTextSAVEStyle.SaveFile(saveFileDialog.FileName, RichTextBoxStreamType.RichText);
                     MessageBox.Show("当前工程参数保存成功！");
                 }
                 catch
