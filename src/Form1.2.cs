@@ -552,7 +552,8 @@ namespace 自动字幕3._0
             FileInfo fi = new FileInfo(savefile + "/字幕图片/a.png");
             DirectoryInfo di = fi.Directory;
             if (!di.Exists) di.Create();
-            Process.Start("explorer", savefile);
+            // Quoted so that a folder name with spaces reaches Explorer as one argument.
+            Process.Start("explorer", "\"" + savefile + "\"");
         }
 
         private void label中文字体_Click(object sender, EventArgs e)
