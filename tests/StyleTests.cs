@@ -82,19 +82,27 @@ namespace 自动字幕3._0.Tests
         }
 
         [Fact]
-        public void BackgroundPlateTakesItsColourAndOffsets()
+        public void PlateAndShadowTakeTheirColourAndOffsets()
         {
-            using (Form1 form = Ui.Start(Ui.NewFolder()))
+            // 透明度框、颜色处理函数、画刷、横向偏移框、纵向偏移框
+            string[,] layers =
             {
-                form.Type("textBoxZimuTMD", "0");
-                form.Type("textBeijingTMD", "200");
-                form.Call("label背景颜色_Click", answer: Color.Red);
-                Assert.Equal(Color.FromArgb(200, Color.Red), form.Get<SolidBrush>("beijinBrush").Color);
-                Rectangle plate = SampleInk(form);
-                form.Type("textBeijinH", "10");
-                form.Type("textBeijinZ", "-5");
-                Assert.Equal(new Point(plate.X + 10, plate.Y - 5), SampleInk(form).Location);
-            }
+                { "textBeijingTMD", "label背景颜色_Click", "beijinBrush", "textBeijinH", "textBeijinZ" },
+                { "textyinyingTMD", "label阴影颜色_Click", "yinyingBrush", "textyinyingH", "textyinyingZ" },
+            };
+            for (int i = 0; i < 2; i++)
+                using (Form1 form = Ui.Start(Ui.NewFolder()))
+                {
+                    // 字幕本身透明，样例上只剩这一层
+                    form.Type("textBoxZimuTMD", "0");
+                    form.Type(layers[i, 0], "200");
+                    form.Call(layers[i, 1], answer: Color.Red);
+                    Assert.Equal(Color.FromArgb(200, Color.Red), form.Get<SolidBrush>(layers[i, 2]).Color);
+                    Rectangle before = SampleInk(form);
+                    form.Type(layers[i, 3], "10");
+                    form.Type(layers[i, 4], "-5");
+                    Assert.Equal(new Point(before.X + 10, before.Y - 5), SampleInk(form).Location);
+                }
         }
 
         [Fact]
@@ -110,22 +118,6 @@ namespace 自动字幕3._0.Tests
                 form.Call("label描边粗细_MouseClick", Ui.Mouse(MouseButtons.Left, 10, 5));
                 form.Call("label描边粗细_MouseMove", Ui.Mouse(MouseButtons.Left, 14, 5));
                 Assert.Equal(5f, form.Get<Pen>("miaobianpen").Width);
-            }
-        }
-
-        [Fact]
-        public void ShadowTakesItsColourAndOffsets()
-        {
-            using (Form1 form = Ui.Start(Ui.NewFolder()))
-            {
-                form.Type("textBoxZimuTMD", "0");
-                form.Type("textyinyingTMD", "255");
-                form.Call("label阴影颜色_Click", answer: Color.Lime);
-                Assert.Equal(Color.FromArgb(255, Color.Lime), form.Get<SolidBrush>("yinyingBrush").Color);
-                Rectangle shadow = SampleInk(form);
-                form.Type("textyinyingH", "12");
-                form.Type("textyinyingZ", "7");
-                Assert.Equal(new Point(shadow.X + 12, shadow.Y + 7), SampleInk(form).Location);
             }
         }
 

@@ -41,16 +41,20 @@ namespace 自动字幕3._0.Tests
                 Assert.InRange(FrameInk(form).Bottom, low - 273, low - 267);
 
                 // 侧边距 10%：左对齐左边在 192，居中在 960，右对齐右边在 1728
-                foreach (string side in new[] { "label", "panel" })
+                foreach (string[] align in new[]
                 {
-                    form.Call(side + "左对齐" + (side == "label" ? "_Click" : "_MouseClick"));
+                    new[] { "label左对齐_Click", "label居中对齐_Click", "label右对齐_Click" },
+                    new[] { "panel左对齐_MouseClick", "panel居中对齐_MouseClick", "panel右对齐_MouseClick" },
+                })
+                {
+                    form.Call(align[0]);
                     Assert.Equal(1, form.Get<int>("duiqifangshi"));
                     Assert.InRange(FrameInk(form).Left, 192, 200);
-                    form.Call(side + "居中对齐" + (side == "label" ? "_Click" : "_MouseClick"));
+                    form.Call(align[1]);
                     Assert.Equal(2, form.Get<int>("duiqifangshi"));
                     Rectangle centred = FrameInk(form);
                     Assert.InRange(centred.Left + centred.Width / 2, 954, 966);
-                    form.Call(side + "右对齐" + (side == "label" ? "_Click" : "_MouseClick"));
+                    form.Call(align[2]);
                     Assert.Equal(3, form.Get<int>("duiqifangshi"));
                     Assert.InRange(FrameInk(form).Right, 1720, 1728);
                 }
