@@ -498,7 +498,15 @@ namespace 自动字幕3._0
                 // whatever the file used.
                 Font font0 = new Font(FontFamily.GenericMonospace, 10, FontStyle.Regular);
                 richTextduqu.Font = font0;
-                richTextduqu.LoadFile(ofd.FileName);
+                try
+                {
+                    richTextduqu.LoadFile(ofd.FileName);
+                }
+                catch
+                {
+                    // A file that is not RTF keeps the old text.
+                    MessageBox.Show("读取rtf文档失败");
+                }
                 richTextduqu.SelectAll();
                 richTextduqu.SelectionFont = font0;
             }
@@ -506,9 +514,6 @@ namespace 自动字幕3._0
 
         private void label打开文本文档_Click(object sender, EventArgs e)
         {
-            // The box is cleared before the dialog, so cancelling leaves it empty rather than
-            // keeping the old text.
-            richTextduqu.Text = null;
             OpenFileDialog ofd = new OpenFileDialog();
             ofd.Filter = "文本文件|*.txt|所有文件|*.*";
             ofd.FilterIndex = 1;
@@ -516,6 +521,8 @@ namespace 自动字幕3._0
             ofd.Title = "打开文本文档";
             if (ofd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
+                // The box is cleared only once a file is chosen, so cancelling keeps the old text.
+                richTextduqu.Text = null;
                 string file = ofd.FileName;
                 // Encoding.Default is the system ANSI code page. A UTF-8 file without a byte order
                 // mark can show garbled Chinese.
@@ -526,6 +533,7 @@ namespace 自动字幕3._0
                 {
                     text += line + System.Environment.NewLine;
                 }
+                sr.Close();
                 // The newline after the last line is dropped, so the loaded text does not end in
                 // an empty line.
                 richTextduqu.Text = text.Substring(0, Math.Max(0, text.Length - System.Environment.NewLine.Length));

@@ -13,8 +13,8 @@ namespace 自动字幕3._0
         //picturebox2鼠标移动
         private void pictureBox2_MouseClick(object sender, MouseEventArgs e)
         {
-            // MouseClick is raised after the button is released, so this sets the reference for
-            // the next drag. During a drag, MouseMove advances it.
+            // MouseClick is raised after the button is released. MouseDown sets the reference
+            // again where the next drag starts, and during a drag MouseMove advances it.
             mx = e.Location.X;
             my = e.Location.Y;
         }
@@ -24,6 +24,8 @@ namespace 自动字幕3._0
             if (e.Button == MouseButtons.Left)
             {
                 pictureBox2.Cursor = Cursors.NoMove2D;
+                mx = e.Location.X;
+                my = e.Location.Y;
             }
             // The right button toggles the backdrop; any colour other than black turns black.
             if (e.Button == MouseButtons.Right)

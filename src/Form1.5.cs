@@ -397,9 +397,13 @@ namespace 自动字幕3._0
                                 }
                                 catch
                                 {
-
+                                    // A failed save still clears the bitmap, and the catch below
+                                    // reports the line as failed.
+                                    g.Clear(Color.FromArgb(0, Color.White));
+                                    throw;
                                 }
-                                // A line is reported complete whenever drawing did not throw.
+                                // A line is reported complete whenever drawing and saving did
+                                // not throw.
                                 SCtextBox.AppendText("第" + (index + 1) + "句：" + DCH + "        【生成完成】" + Environment.NewLine);
                                 SCtextBox.ScrollToCaret();//内容滚动到光标位置
                             }
@@ -1004,7 +1008,10 @@ namespace 自动字幕3._0
                                     }
                                     catch
                                     {
-
+                                        // As in single-language mode, a failed save clears the
+                                        // bitmap and the pair is reported as failed.
+                                        g.Clear(Color.FromArgb(0, Color.White));
+                                        throw;
                                     }
                                     SCtextBox.AppendText("第" + (index + 1) + "句：" + DCH + "        【生成完成】" + Environment.NewLine);
                                     SCtextBox.ScrollToCaret();//内容滚动到光标位置

@@ -659,7 +659,7 @@ namespace 自动字幕3._0
         
         private void label背景设置_MouseUp(object sender, MouseEventArgs e)
         {
-            btn_背景设置.BackColor = leftbackcolor;
+            btn_背景设置.BackColor = leftentercolor;
         }
 
         private void label描边设置_MouseDown(object sender, MouseEventArgs e)
@@ -761,7 +761,7 @@ namespace 自动字幕3._0
 
         private void label字幕预览_MouseUp(object sender, MouseEventArgs e)
         {
-            btn_预览.BackColor = leftbackcolor;
+            btn_预览.BackColor = leftentercolor;
         }
 
         private void label生成字幕_MouseDown(object sender, MouseEventArgs e)
@@ -786,7 +786,7 @@ namespace 自动字幕3._0
 
         private void label生成字幕_MouseUp(object sender, MouseEventArgs e)
         {
-            btn_生成.BackColor = leftbackcolor;
+            btn_生成.BackColor = leftentercolor;
         }
 
         private void label打赏_MouseDown(object sender, MouseEventArgs e)
@@ -811,7 +811,7 @@ namespace 自动字幕3._0
 
         private void label打赏_MouseUp(object sender, MouseEventArgs e)
         {
-            btn_打赏.BackColor = leftbackcolor;
+            btn_打赏.BackColor = leftentercolor;
         }
 
         private void label字幕内容_MouseLeave(object sender, EventArgs e)

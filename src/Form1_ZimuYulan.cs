@@ -14,7 +14,11 @@ namespace 自动字幕3._0 {
             mypic.Width = shipinKuan;
             mypic.Height = shipinGao;
             // A new bitmap on every call, sized after the resize above, so a changed video size
-            // takes effect on the next preview.
+            // takes effect on the next preview. The last call's bitmap and Graphics are released
+            // first.
+            g.Dispose();
+            dg.Dispose();
+            bit.Dispose();
             bit = new System.Drawing.Bitmap(mypic.Width, mypic.Height);
             // g draws into the off-screen bitmap that gets saved. dg, created after the resize so
             // it covers the new area, draws straight onto mypic. What it paints is not kept by the
@@ -224,6 +228,7 @@ namespace 自动字幕3._0 {
                                     // Image.FromFile keeps the file open while the image lives, so
                                     // the saved preview stays locked as long as pictureBox3 holds
                                     // it.
+                                    if (pictureBox3.Image != null) pictureBox3.Image.Dispose();//释放上一张预览图
                                     pictureBox3.Image = System.Drawing.Image.FromFile(yulanPath);
                                 }
                                 catch {
@@ -440,6 +445,7 @@ namespace 自动字幕3._0 {
                                     bit.Save(yulanPath);
                                     g.Clear(System.Drawing.Color.FromArgb(0, System.Drawing.Color.White));
                                     dg.DrawImage((System.Drawing.Image)bit, 0, 0);
+                                    if (pictureBox3.Image != null) pictureBox3.Image.Dispose();//释放上一张预览图
                                     pictureBox3.Image = System.Drawing.Image.FromFile(yulanPath);
                                 }
                                 catch {
@@ -561,6 +567,7 @@ namespace 自动字幕3._0 {
                                     bit.Save(yulanPath);
                                     g.Clear(System.Drawing.Color.FromArgb(0, System.Drawing.Color.White));
                                     dg.DrawImage((System.Drawing.Image)bit, 0, 0);
+                                    if (pictureBox3.Image != null) pictureBox3.Image.Dispose();//释放上一张预览图
                                     pictureBox3.Image = System.Drawing.Image.FromFile(yulanPath);
                                 }
                                 catch {
@@ -736,6 +743,7 @@ namespace 自动字幕3._0 {
                                     bit.Save(yulanPath);
                                     g.Clear(System.Drawing.Color.FromArgb(0, System.Drawing.Color.White));
                                     dg.DrawImage((System.Drawing.Image)bit, 0, 0);
+                                    if (pictureBox3.Image != null) pictureBox3.Image.Dispose();//释放上一张预览图
                                     pictureBox3.Image = System.Drawing.Image.FromFile(yulanPath);
                                 }
                                 catch {
@@ -948,6 +956,7 @@ namespace 自动字幕3._0 {
                                     g.Clear(System.Drawing.Color.FromArgb(0, System.Drawing.Color.White));
                                     dg.DrawImage((System.Drawing.Image)bit, 0, 0);
                                     // The file stays locked while pictureBox3 shows it.
+                                    if (pictureBox3.Image != null) pictureBox3.Image.Dispose();//释放上一张预览图
                                     pictureBox3.Image = System.Drawing.Image.FromFile(yulanPath);
                                 }
                                 catch {
@@ -1155,6 +1164,7 @@ namespace 自动字幕3._0 {
                                     g.Clear(System.Drawing.Color.FromArgb(0, System.Drawing.Color.White));
                                     dg.DrawImage((System.Drawing.Image)bit, 0, 0);
                                     // The file stays locked while pictureBox3 shows it.
+                                    if (pictureBox3.Image != null) pictureBox3.Image.Dispose();//释放上一张预览图
                                     pictureBox3.Image = System.Drawing.Image.FromFile(yulanPath);
                                 }
                                 catch {
@@ -1268,6 +1278,7 @@ namespace 自动字幕3._0 {
                                     bit.Save(yulanPath);
                                     g.Clear(System.Drawing.Color.FromArgb(0, System.Drawing.Color.White));
                                     dg.DrawImage((System.Drawing.Image)bit, 0, 0);
+                                    if (pictureBox3.Image != null) pictureBox3.Image.Dispose();//释放上一张预览图
                                     pictureBox3.Image = System.Drawing.Image.FromFile(yulanPath);
                                 }
                                 catch {
@@ -1448,6 +1459,7 @@ namespace 自动字幕3._0 {
                                     g.Clear(System.Drawing.Color.FromArgb(0, System.Drawing.Color.White));
                                     dg.DrawImage((System.Drawing.Image)bit, 0, 0);
                                     // The file stays locked while pictureBox3 shows it.
+                                    if (pictureBox3.Image != null) pictureBox3.Image.Dispose();//释放上一张预览图
                                     pictureBox3.Image = System.Drawing.Image.FromFile(yulanPath);
                                 }
                                 catch {

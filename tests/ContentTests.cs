@@ -18,6 +18,11 @@ namespace 自动字幕3._0.Tests
             File.WriteAllText(file, string.Join("\n", lines) + "\n", new UTF8Encoding(false));
             using (Form1 form = Ui.Start(folder))
             {
+                // 取消对话框时保留原有内容
+                form.Get<RichTextBox>("richTextduqu").Text = "原有字幕";
+                form.Call("label打开文本文档_Click");
+                Assert.Equal("原有字幕", form.Get<RichTextBox>("richTextduqu").Text);
+
                 form.Call("label打开文本文档_Click", answer: file);
                 Assert.Equal(lines, form.Get<RichTextBox>("richTextduqu").Lines);
 
@@ -79,6 +84,17 @@ namespace 自动字幕3._0.Tests
                 Assert.Equal(new[] { "全部字幕生成成功！" }, form.Call("label生成字幕2_Click"));
                 Assert.Single(Directory.GetFiles(Path.Combine(folder, "字幕图片")));
                 Assert.Equal(new[] { "当前工程参数保存成功！" }, form.Call("btn_save_MouseUp", answer: Path.Combine(folder, "a.zubtitle")));
+                // 预览取这一行，而不是示例文字（示例约 360 像素宽）
+                form.Call("ZimuYulan");
+                Assert.Equal(1920, Ui.InkBounds((Bitmap)form.Get<PictureBox>("pictureBox3").Image).Width);
+
+                // 双语：折成两行显示的一句和它的译文仍是双数行
+                folder = Ui.NewFolder();
+                form.Set("savefile", folder);
+                form.Call("label双语字幕_Click");
+                form.Get<RichTextBox>("richTextduqu").Text = new string('长', 100) + "\nshort";
+                Assert.Equal(new[] { "全部字幕生成成功！" }, form.Call("label生成字幕2_Click"));
+                Assert.Single(Directory.GetFiles(Path.Combine(folder, "字幕图片")));
             }
         }
     }

@@ -101,6 +101,30 @@ namespace 自动字幕3._0.Tests
         }
 
         [Fact]
+        public void AnImageThatCannotBeSavedIsReportedAndLeavesNoInkForTheNext()
+        {
+            using (Form1 form = Ui.Start(Ui.NewFolder()))
+            {
+                foreach (string[] lines in new[] { new[] { "一二三四五六七八九十", "短" }, new[] { "一二三四五六七八九十", "one", "短", "s" } })
+                {
+                    // 第 1 句的两个文件名都被同名文件夹占着，存不下
+                    string folder = Ui.NewFolder();
+                    form.Set("savefile", folder);
+                    foreach (string name in new[] { "一二三四五六七八九十", "本句中有不能作为文件名的字符（不影响字幕图片）" })
+                        Directory.CreateDirectory(Path.Combine(folder, "字幕图片", "第1句：" + name + ".png"));
+                    if (lines.Length == 4) form.Call("label双语字幕_Click");
+                    Content(form, lines);
+                    string failed = "第1句：一二三四五六七八九十        【生成失败！！！！！！】";
+                    Assert.Equal(new[] { failed + System.Environment.NewLine }, form.Call("label生成字幕2_Click"));
+                    Assert.Contains(failed, form.Get<TextBox>("SCtextBox").Text);
+                    // 下一张只有“短”字，没有上一句留下的字
+                    using (Bitmap image = Image(folder, "第" + (System.Array.IndexOf(lines, "短") + 1) + "句：短.png"))
+                        Assert.True(Ui.InkBounds(image).Width < 60, "留有上一句的字：" + Ui.InkBounds(image));
+                }
+            }
+        }
+
+        [Fact]
         public void CloseRemovesThePreviewFolder()
         {
             string folder = Ui.NewFolder();
