@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -115,11 +116,14 @@ namespace 自动字幕3._0.Tests
                     if (lines.Length == 4) form.Call("label双语字幕_Click");
                     Content(form, lines);
                     string failed = "第1句：一二三四五六七八九十        【生成失败！！！！！！】";
-                    Assert.Equal(new[] { failed + System.Environment.NewLine }, form.Call("label生成字幕2_Click"));
+                    Assert.Equal(new[] { failed + Environment.NewLine }, form.Call("label生成字幕2_Click"));
                     Assert.Contains(failed, form.Get<TextBox>("SCtextBox").Text);
                     // 下一张只有“短”字，没有上一句留下的字
-                    using (Bitmap image = Image(folder, "第" + (System.Array.IndexOf(lines, "短") + 1) + "句：短.png"))
-                        Assert.True(Ui.InkBounds(image).Width < 60, "留有上一句的字：" + Ui.InkBounds(image));
+                    using (Bitmap image = Image(folder, "第" + (Array.IndexOf(lines, "短") + 1) + "句：短.png"))
+                    {
+                        Rectangle ink = Ui.InkBounds(image);
+                        Assert.True(ink.Width < 60, "留有上一句的字：" + ink);
+                    }
                 }
             }
         }
