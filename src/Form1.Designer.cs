@@ -390,10 +390,10 @@ namespace 自动字幕3._0
 			this.btn_视频设置.Name = "btn_视频设置";
 			this.btn_视频设置.Size = new System.Drawing.Size(229, 50);
 			this.btn_视频设置.TabIndex = 6;
-			this.btn_视频设置.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btn_字幕位置_MouseDown);
-			this.btn_视频设置.MouseEnter += new System.EventHandler(this.btn_字幕位置_MouseEnter);
-			this.btn_视频设置.MouseLeave += new System.EventHandler(this.btn_字幕位置_MouseLeave);
-			this.btn_视频设置.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btn_字幕位置_MouseUp);
+			this.btn_视频设置.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btn_视频设置_MouseDown);
+			this.btn_视频设置.MouseEnter += new System.EventHandler(this.btn_视频设置_MouseEnter);
+			this.btn_视频设置.MouseLeave += new System.EventHandler(this.btn_视频设置_MouseLeave);
+			this.btn_视频设置.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btn_视频设置_MouseUp);
 			// 
 			// panel8
 			// 
@@ -414,10 +414,10 @@ namespace 自动字幕3._0
 			this.label视频设置.Size = new System.Drawing.Size(89, 21);
 			this.label视频设置.TabIndex = 4;
 			this.label视频设置.Text = "视 频 设 置";
-			this.label视频设置.MouseDown += new System.Windows.Forms.MouseEventHandler(this.label字幕位置_MouseDown);
-			this.label视频设置.MouseEnter += new System.EventHandler(this.label字幕位置_MouseEnter);
-			this.label视频设置.MouseLeave += new System.EventHandler(this.label字幕位置_MouseLeave);
-			this.label视频设置.MouseUp += new System.Windows.Forms.MouseEventHandler(this.label字幕位置_MouseUp);
+			this.label视频设置.MouseDown += new System.Windows.Forms.MouseEventHandler(this.label视频设置_MouseDown);
+			this.label视频设置.MouseEnter += new System.EventHandler(this.label视频设置_MouseEnter);
+			this.label视频设置.MouseLeave += new System.EventHandler(this.label视频设置_MouseLeave);
+			this.label视频设置.MouseUp += new System.Windows.Forms.MouseEventHandler(this.label视频设置_MouseUp);
 			// 
 			// btn_阴影设置
 			// 
@@ -862,7 +862,7 @@ namespace 自动字幕3._0
 			this.textZimujianju.Size = new System.Drawing.Size(72, 16);
 			this.textZimujianju.TabIndex = 0;
 			this.textZimujianju.Text = "0";
-			this.textZimujianju.TextChanged += new System.EventHandler(this.text字幕间距_TextChanged);
+			this.textZimujianju.TextChanged += new System.EventHandler(this.textZimujianju_TextChanged);
 			this.textZimujianju.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textZimujianju_KeyPress);
 			// 
 			// label字幕间距

@@ -453,10 +453,7 @@ namespace 自动字幕3._0
             btn_阴影设置.BackColor = leftentercolor;
         }
 
-        /// <summary>
-        /// These handlers colour btn_视频设置 and switch to page 6.
-        /// </summary>
-        private void btn_字幕位置_MouseDown(object sender, MouseEventArgs e)
+        private void btn_视频设置_MouseDown(object sender, MouseEventArgs e)
         {
             btn_视频设置.BackColor = leftdowncolor;
             leftredbar.Location = new Point(0, 333);
@@ -474,17 +471,17 @@ namespace 自动字幕3._0
             ZimuYulan();
         }
 
-        private void btn_字幕位置_MouseEnter(object sender, EventArgs e)
+        private void btn_视频设置_MouseEnter(object sender, EventArgs e)
         {
             btn_视频设置.BackColor = leftentercolor;
         }
 
-        private void btn_字幕位置_MouseLeave(object sender, EventArgs e)
+        private void btn_视频设置_MouseLeave(object sender, EventArgs e)
         {
             btn_视频设置.BackColor = leftbackcolor;
         }
 
-        private void btn_字幕位置_MouseUp(object sender, MouseEventArgs e)
+        private void btn_视频设置_MouseUp(object sender, MouseEventArgs e)
         {
             btn_视频设置.BackColor = leftentercolor;
         }
@@ -712,7 +709,7 @@ namespace 自动字幕3._0
             btn_阴影设置.BackColor = leftentercolor;
         }
 
-        private void label字幕位置_MouseDown(object sender, MouseEventArgs e)
+        private void label视频设置_MouseDown(object sender, MouseEventArgs e)
         {
             btn_视频设置.BackColor = leftdowncolor;
             leftredbar.Location = new Point(0, 333);
@@ -728,12 +725,12 @@ namespace 自动字幕3._0
             ZimuYulan();
         }
 
-        private void label字幕位置_MouseEnter(object sender, EventArgs e)
+        private void label视频设置_MouseEnter(object sender, EventArgs e)
         {
             btn_视频设置.BackColor = leftentercolor;
         }
 
-        private void label字幕位置_MouseUp(object sender, MouseEventArgs e)
+        private void label视频设置_MouseUp(object sender, MouseEventArgs e)
         {
             btn_视频设置.BackColor = leftentercolor;
         }
@@ -839,7 +836,7 @@ namespace 自动字幕3._0
             btn_阴影设置.BackColor = leftbackcolor;
         }
 
-        private void label字幕位置_MouseLeave(object sender, EventArgs e)
+        private void label视频设置_MouseLeave(object sender, EventArgs e)
         {
             btn_视频设置.BackColor = leftbackcolor;
         }
@@ -943,7 +940,7 @@ namespace 自动字幕3._0
             panel1pic2.Location = new Point(1100, 610);
         }
 
-        //字幕位置
+        //视频设置
         private void JM6Yeslocation()
         {
             panel视频设置.Location = new Point(250, 32);

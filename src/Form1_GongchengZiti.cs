@@ -629,7 +629,7 @@ namespace 自动字幕3._0
 
         }
 
-        private void text字幕间距_TextChanged(object sender, EventArgs e)
+        private void textZimujianju_TextChanged(object sender, EventArgs e)
         {
             try
             {
@@ -729,7 +729,7 @@ namespace 自动字幕3._0
                 {
 
                     zimujianju = zimujianju + 1;
-                    // Writing the text box raises text字幕间距_TextChanged, which stores the same
+                    // Writing the text box raises textZimujianju_TextChanged, which stores the same
                     // value again and refreshes the preview.
                     textZimujianju.Text = zimujianju.ToString();
 

@@ -31,7 +31,7 @@ namespace 自动字幕3._0.Tests
                 { "btn_背景设置_MouseDown", "label背景设置_MouseDown", "panel背景设置" },
                 { "btn_描边设置_MouseDown", "label描边设置_MouseDown", "panel描边设置" },
                 { "btn_阴影设置_MouseDown", "label阴影设置_MouseDown", "panel阴影设置" },
-                { "btn_字幕位置_MouseDown", "label字幕位置_MouseDown", "panel视频设置" },
+                { "btn_视频设置_MouseDown", "label视频设置_MouseDown", "panel视频设置" },
                 { "btn_预览_MouseDown", "label字幕预览_MouseDown", "panel字幕预览" },
                 { "btn_生成_MouseDown", "label生成字幕_MouseDown", "panel生成字幕" },
                 { "btn_打赏_MouseDown", "label打赏_MouseDown", "pictureBox4" },
