@@ -12,7 +12,7 @@ namespace 自动字幕3._0
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
 			this.panel1 = new System.Windows.Forms.Panel();
-			this.panel22 = new System.Windows.Forms.Panel();
+			this.btn_tutorial = new System.Windows.Forms.Panel();
 			this.btn_save = new System.Windows.Forms.Panel();
 			this.btn_open = new System.Windows.Forms.Panel();
 			this.btn_help = new System.Windows.Forms.Panel();
@@ -45,8 +45,8 @@ namespace 自动字幕3._0
 			this.panel3 = new System.Windows.Forms.Panel();
 			this.label字幕内容 = new System.Windows.Forms.Label();
 			this.onredbar = new System.Windows.Forms.Panel();
-			this.panel27 = new System.Windows.Forms.Panel();
-			this.panel2 = new System.Windows.Forms.Panel();
+			this.btn_minimize = new System.Windows.Forms.Panel();
+			this.btn_author = new System.Windows.Forms.Panel();
 			this.label打开rtf文档 = new System.Windows.Forms.Label();
 			this.panel字幕内容1 = new System.Windows.Forms.Panel();
 			this.panel竖排字幕 = new System.Windows.Forms.Panel();
@@ -80,7 +80,7 @@ namespace 自动字幕3._0
 			this.label英文字体2 = new System.Windows.Forms.Label();
 			this.label中文字体2 = new System.Windows.Forms.Label();
 			this.label背景颜色 = new System.Windows.Forms.Label();
-			this.label2 = new System.Windows.Forms.Label();
+			this.label背景透明度 = new System.Windows.Forms.Label();
 			this.label背景横向偏移 = new System.Windows.Forms.Label();
 			this.label背景纵向偏移 = new System.Windows.Forms.Label();
 			this.panel背景设置 = new System.Windows.Forms.Panel();
@@ -187,7 +187,7 @@ namespace 自动字幕3._0
 			// panel1
 			// 
 			this.panel1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(27)))), ((int)(((byte)(27)))), ((int)(((byte)(27)))));
-			this.panel1.Controls.Add(this.panel22);
+			this.panel1.Controls.Add(this.btn_tutorial);
 			this.panel1.Controls.Add(this.btn_save);
 			this.panel1.Controls.Add(this.btn_open);
 			this.panel1.Controls.Add(this.btn_help);
@@ -207,17 +207,17 @@ namespace 自动字幕3._0
 			this.panel1.Size = new System.Drawing.Size(250, 610);
 			this.panel1.TabIndex = 1;
 			// 
-			// panel22
+			// btn_tutorial
 			// 
-			this.panel22.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(27)))), ((int)(((byte)(27)))), ((int)(((byte)(27)))));
-			this.panel22.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panel22.BackgroundImage")));
-			this.panel22.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			this.panel22.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.panel22.Location = new System.Drawing.Point(0, 0);
-			this.panel22.Name = "panel22";
-			this.panel22.Size = new System.Drawing.Size(250, 75);
-			this.panel22.TabIndex = 14;
-			this.panel22.MouseClick += new System.Windows.Forms.MouseEventHandler(this.panel22_MouseClick);
+			this.btn_tutorial.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(27)))), ((int)(((byte)(27)))), ((int)(((byte)(27)))));
+			this.btn_tutorial.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btn_tutorial.BackgroundImage")));
+			this.btn_tutorial.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+			this.btn_tutorial.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.btn_tutorial.Location = new System.Drawing.Point(0, 0);
+			this.btn_tutorial.Name = "btn_tutorial";
+			this.btn_tutorial.Size = new System.Drawing.Size(250, 75);
+			this.btn_tutorial.TabIndex = 14;
+			this.btn_tutorial.MouseClick += new System.Windows.Forms.MouseEventHandler(this.btn_tutorial_MouseClick);
 			// 
 			// btn_save
 			// 
@@ -630,36 +630,36 @@ namespace 自动字幕3._0
 			// onredbar
 			// 
 			this.onredbar.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(114)))), ((int)(((byte)(153)))));
-			this.onredbar.Controls.Add(this.panel27);
-			this.onredbar.Controls.Add(this.panel2);
+			this.onredbar.Controls.Add(this.btn_minimize);
+			this.onredbar.Controls.Add(this.btn_author);
 			this.onredbar.Location = new System.Drawing.Point(250, 0);
 			this.onredbar.Name = "onredbar";
 			this.onredbar.Size = new System.Drawing.Size(850, 32);
 			this.onredbar.TabIndex = 1;
 			// 
-			// panel27
+			// btn_minimize
 			// 
-			this.panel27.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(114)))), ((int)(((byte)(153)))));
-			this.panel27.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panel27.BackgroundImage")));
-			this.panel27.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-			this.panel27.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.panel27.Location = new System.Drawing.Point(11, 7);
-			this.panel27.Name = "panel27";
-			this.panel27.Size = new System.Drawing.Size(20, 20);
-			this.panel27.TabIndex = 10;
-			this.panel27.MouseClick += new System.Windows.Forms.MouseEventHandler(this.panel27_MouseClick);
+			this.btn_minimize.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(114)))), ((int)(((byte)(153)))));
+			this.btn_minimize.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btn_minimize.BackgroundImage")));
+			this.btn_minimize.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+			this.btn_minimize.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.btn_minimize.Location = new System.Drawing.Point(11, 7);
+			this.btn_minimize.Name = "btn_minimize";
+			this.btn_minimize.Size = new System.Drawing.Size(20, 20);
+			this.btn_minimize.TabIndex = 10;
+			this.btn_minimize.MouseClick += new System.Windows.Forms.MouseEventHandler(this.btn_minimize_MouseClick);
 			// 
-			// panel2
+			// btn_author
 			// 
-			this.panel2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(114)))), ((int)(((byte)(153)))));
-			this.panel2.BackgroundImage = global::自动字幕3._0.Properties.Resources.logo;
-			this.panel2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			this.panel2.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.panel2.Location = new System.Drawing.Point(694, 0);
-			this.panel2.Name = "panel2";
-			this.panel2.Size = new System.Drawing.Size(150, 32);
-			this.panel2.TabIndex = 2;
-			this.panel2.MouseClick += new System.Windows.Forms.MouseEventHandler(this.panel2_MouseClick);
+			this.btn_author.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(114)))), ((int)(((byte)(153)))));
+			this.btn_author.BackgroundImage = global::自动字幕3._0.Properties.Resources.logo;
+			this.btn_author.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+			this.btn_author.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.btn_author.Location = new System.Drawing.Point(694, 0);
+			this.btn_author.Name = "btn_author";
+			this.btn_author.Size = new System.Drawing.Size(150, 32);
+			this.btn_author.TabIndex = 2;
+			this.btn_author.MouseClick += new System.Windows.Forms.MouseEventHandler(this.btn_author_MouseClick);
 			// 
 			// label打开rtf文档
 			// 
@@ -1083,21 +1083,21 @@ namespace 自动字幕3._0
 			this.label背景颜色.Text = "背景颜色";
 			this.label背景颜色.Click += new System.EventHandler(this.label背景颜色_Click);
 			// 
-			// label2
+			// label背景透明度
 			// 
-			this.label2.AutoSize = true;
-			this.label2.Cursor = System.Windows.Forms.Cursors.Default;
-			this.label2.Font = new System.Drawing.Font("华文细黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-			this.label2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(114)))), ((int)(((byte)(153)))));
-			this.label2.Location = new System.Drawing.Point(135, 6);
-			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(88, 17);
-			this.label2.TabIndex = 8;
-			this.label2.Text = "背景透明度";
-			this.label2.MouseClick += new System.Windows.Forms.MouseEventHandler(this.label2_MouseClick);
-			this.label2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.label2_MouseDown);
-			this.label2.MouseMove += new System.Windows.Forms.MouseEventHandler(this.label2_MouseMove);
-			this.label2.MouseUp += new System.Windows.Forms.MouseEventHandler(this.label2_MouseUp);
+			this.label背景透明度.AutoSize = true;
+			this.label背景透明度.Cursor = System.Windows.Forms.Cursors.Default;
+			this.label背景透明度.Font = new System.Drawing.Font("华文细黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+			this.label背景透明度.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(114)))), ((int)(((byte)(153)))));
+			this.label背景透明度.Location = new System.Drawing.Point(135, 6);
+			this.label背景透明度.Name = "label背景透明度";
+			this.label背景透明度.Size = new System.Drawing.Size(88, 17);
+			this.label背景透明度.TabIndex = 8;
+			this.label背景透明度.Text = "背景透明度";
+			this.label背景透明度.MouseClick += new System.Windows.Forms.MouseEventHandler(this.label背景透明度_MouseClick);
+			this.label背景透明度.MouseDown += new System.Windows.Forms.MouseEventHandler(this.label背景透明度_MouseDown);
+			this.label背景透明度.MouseMove += new System.Windows.Forms.MouseEventHandler(this.label背景透明度_MouseMove);
+			this.label背景透明度.MouseUp += new System.Windows.Forms.MouseEventHandler(this.label背景透明度_MouseUp);
 			// 
 			// label背景横向偏移
 			// 
@@ -1139,7 +1139,7 @@ namespace 自动字幕3._0
 			this.panel背景设置.Controls.Add(this.panel15);
 			this.panel背景设置.Controls.Add(this.label背景横向偏移);
 			this.panel背景设置.Controls.Add(this.panel14);
-			this.panel背景设置.Controls.Add(this.label2);
+			this.panel背景设置.Controls.Add(this.label背景透明度);
 			this.panel背景设置.Controls.Add(this.label背景颜色);
 			this.panel背景设置.Location = new System.Drawing.Point(261, 38);
 			this.panel背景设置.Name = "panel背景设置";

@@ -16,7 +16,7 @@ namespace 自动字幕3._0
         Graphics myGraphics2;
 
         private System.Windows.Forms.Panel panel1;
-        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Panel btn_author;
         private System.Windows.Forms.Panel btn_openfile;
         private System.Windows.Forms.Panel leftredbar;
         private System.Windows.Forms.Panel btn_视频设置;
@@ -77,7 +77,7 @@ namespace 自动字幕3._0
         private System.Windows.Forms.Label label竖排字幕;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label背景颜色;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label背景透明度;
         private System.Windows.Forms.Panel panel14;
         private System.Windows.Forms.TextBox textBeijingTMD;
         private System.Windows.Forms.Label label背景横向偏移;
@@ -144,8 +144,8 @@ namespace 自动字幕3._0
         private System.Windows.Forms.Panel btn_open;
         private System.Windows.Forms.PictureBox pictureBox4;
         private System.Windows.Forms.TextBox SCtextBox;
-        private System.Windows.Forms.Panel panel22;
-        private System.Windows.Forms.Panel panel27;
+        private System.Windows.Forms.Panel btn_tutorial;
+        private System.Windows.Forms.Panel btn_minimize;
 
         #region 图层绘画全局变量
         static Color leftbackcolor = Color.FromArgb(27, 27, 27);//左侧面板背景颜色

@@ -48,7 +48,7 @@ namespace 自动字幕3._0
 
 
 
-        private void panel2_MouseClick(object sender, MouseEventArgs e)
+        private void btn_author_MouseClick(object sender, MouseEventArgs e)
         {
             Process.Start("https://space.example/author");
         }

@@ -894,7 +894,7 @@ namespace 自动字幕3._0
             }
         }
         //背景透明度拉杆
-        private void label2_MouseMove(object sender, MouseEventArgs e)
+        private void label背景透明度_MouseMove(object sender, MouseEventArgs e)
         {
             // Dragging more than 2 px right raises the opacity by 1, left lowers it. At 0 or 255
             // nothing changes and beijinTMDX stays where it was.
@@ -928,20 +928,20 @@ namespace 自动字幕3._0
             }
         }
         //背景透明度拉杆
-        private void label2_MouseClick(object sender, MouseEventArgs e)
+        private void label背景透明度_MouseClick(object sender, MouseEventArgs e)
         {
             // This is the drag reference for the opacity label. As with the preview, MouseClick
             // comes after release.
             beijinTMDX = e.Location.X;
         }
-        private void label2_MouseDown(object sender, MouseEventArgs e)
+        private void label背景透明度_MouseDown(object sender, MouseEventArgs e)
         {
-            label2.Cursor = Cursors.NoMoveHoriz;
+            label背景透明度.Cursor = Cursors.NoMoveHoriz;
         }
 
-        private void label2_MouseUp(object sender, MouseEventArgs e)
+        private void label背景透明度_MouseUp(object sender, MouseEventArgs e)
         {
-            label2.Cursor = Cursors.Default;
+            label背景透明度.Cursor = Cursors.Default;
         }
 
         private void textBeijingTMD_KeyPress(object sender, KeyPressEventArgs e)

@@ -1110,7 +1110,7 @@ namespace 自动字幕3._0
             System.Diagnostics.Process.Start("explorer", "\"" + savefile + "\"");
         }
 
-        private void panel22_MouseClick(object sender, MouseEventArgs e)//教程所在链接
+        private void btn_tutorial_MouseClick(object sender, MouseEventArgs e)//教程所在链接
         {
             // The link is opened by the shell's default handler.
             System.Diagnostics.Process.Start("https://tutorial.example/video/");
@@ -1121,7 +1121,7 @@ namespace 自动字幕3._0
 
         }
 
-        private void panel27_MouseClick(object sender, MouseEventArgs e)//窗体最小化
+        private void btn_minimize_MouseClick(object sender, MouseEventArgs e)//窗体最小化
         {
             WindowState = FormWindowState.Minimized;
         }

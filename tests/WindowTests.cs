@@ -53,7 +53,7 @@ namespace 自动字幕3._0.Tests
             using (Form1 form = Ui.Start(Ui.NewFolder()))
             {
                 // 未显示的窗体：Xvfb 上没有窗口管理器来真正最小化一个已显示的窗口
-                form.Call("panel27_MouseClick");
+                form.Call("btn_minimize_MouseClick");
                 Assert.Equal(FormWindowState.Minimized, form.WindowState);
             }
         }
