@@ -9,9 +9,6 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.IO;
 
-
-using System.Security.Cryptography.X509Certificates;
-
 namespace 自动字幕3._0
 {
     public partial class Form1 : Form
@@ -492,7 +489,6 @@ namespace 自动字幕3._0
             ofd.CheckFileExists = true;
             if (ofd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                string file = ofd.FileName;
                 // The loaded RTF keeps its own formatting, so the font is set again over the whole
                 // text after LoadFile. Every line then shows in the same 10 pt monospace font
                 // whatever the file used.
@@ -707,14 +703,14 @@ namespace 自动字幕3._0
         {
             // Only digits and backspace (char 8) are let through. Negative values cannot be typed
             // here, but they can still arrive by paste.
-            e.Handled = (e.KeyChar < '0' || e.KeyChar > '9') ? true : false;
+            e.Handled = e.KeyChar < '0' || e.KeyChar > '9';
             if (e.KeyChar == 8) e.Handled = false;
         }
 
         private void textZimujianju_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Digits, '-' and backspace are allowed because the spacing may be negative.
-            e.Handled = ((e.KeyChar < '0' || e.KeyChar > '9') && (e.KeyChar != '-')) ? true : false;
+            e.Handled = (e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != '-';
             if (e.KeyChar == 8) e.Handled = false;
         }
 
@@ -959,7 +955,7 @@ namespace 自动字幕3._0
 
         private void textTwoLanJianJu_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = ((e.KeyChar < '0' || e.KeyChar > '9') && (e.KeyChar != '-')) ? true : false;
+            e.Handled = (e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != '-';
             if (e.KeyChar == 8) e.Handled = false;
         }
     }

@@ -156,8 +156,6 @@ namespace 自动字幕3._0
 
                     float x坐标 = 0;
                     float y坐标 = 0;
-                    x坐标 = 0;
-                    y坐标 = 0;
                     float max高度 = 0;
                     // This pass only measures. x坐标 starts at 0 and ends as the plate width,
                     // including the zimujianju after the last character. It must keep the same
@@ -281,8 +279,6 @@ namespace 自动字幕3._0
 
                     float x坐标 = 0;
                     float y坐标 = 0;
-                    x坐标 = 0;
-                    y坐标 = 0;
                     float max高度 = 0;
                     for (int i = 0; i < cArray.Length; i++)
                     {
@@ -490,8 +486,6 @@ namespace 自动字幕3._0
 
                     float x坐标 = 0;
                     float y坐标 = 0;
-                    x坐标 = 0;
-                    y坐标 = 0;
                     float max宽度 = 0;
                     for (int i = 0; i < cArray.Length; i++)
                     {
@@ -599,8 +593,6 @@ namespace 自动字幕3._0
 
                     float x坐标 = 0;
                     float y坐标 = 0;
-                    x坐标 = 0;
-                    y坐标 = 0;
                     float max宽度 = 0;
                     for (int i = 0; i < cArray.Length; i++)
                     {

@@ -24,7 +24,7 @@ namespace 自动字幕3._0
                     s = int.Parse(textmiaobianCX.Text);
                 }
                 miaobianCX = s;
-                miaobianpen.Width = (float)miaobianCX;
+                miaobianpen.Width = miaobianCX;
                 pictureBox2.Refresh();
             }
             catch
