@@ -34,7 +34,6 @@ namespace 自动字幕3._0 {
                 System.Drawing.SizeF sz;
                 zimu = "世间草木都美，人不是；中药很苦，你也是";
                 zimueng = "Shi jian cao mu dou mei,ren bu shi;zhong yao hen ku,ni ye shi";
-                width1 = 0;
                 width1 = g.MeasureString(zimu, chinafont).Width;
                 width1 += g.MeasureString(zimu, englishfont).Width;
                 width1 += g.MeasureString(zimu, numberfont).Width;
@@ -43,7 +42,6 @@ namespace 自动字幕3._0 {
                 // 20-character line each space after the first character then advances by 800 / 20
                 // = 40 plus zimujianju.
                 width1 /= 2f;
-                zimuengkuan = 0;
                 zimuengkuan = g.MeasureString(zimueng, chinafont2).Width;
                 zimuengkuan += g.MeasureString(zimueng, englishfont2).Width;
                 zimuengkuan += g.MeasureString(zimueng, numberfont2).Width;
@@ -73,13 +71,13 @@ namespace 自动字幕3._0 {
                                     // punctuation and full-width letters or digits, is measured
                                     // and drawn with chinafont. The drawing loop repeats this
                                     // choice and has to stay in step with it.
-                                    if (cp[i] >= 97 && cp[i] <= 122) {
+                                    if (cp[i] >= 'a' && cp[i] <= 'z') {
                                         font2 = englishfont;
                                     }
-                                    else if (cp[i] >= 65 && cp[i] <= 90) {
+                                    else if (cp[i] >= 'A' && cp[i] <= 'Z') {
                                         font2 = englishfont;
                                     }
-                                    else if (cp[i] >= 48 && cp[i] <= 57) {
+                                    else if (cp[i] >= '0' && cp[i] <= '9') {
                                         font2 = numberfont;
                                     }
                                     else {
@@ -145,13 +143,13 @@ namespace 自动字幕3._0 {
                                 // give an 800 × 50 box at (564, 928).
                                 g.FillRectangle(beijinBrush, start_x + beijinH, start_y + beijinZ - heightest, high, heightest);
                                 for (int i = 0; i < cp.Length; i++) {
-                                    if (cp[i] >= 97 && cp[i] <= 122) {
+                                    if (cp[i] >= 'a' && cp[i] <= 'z') {
                                         font2 = englishfont;
                                     }
-                                    else if (cp[i] >= 65 && cp[i] <= 90) {
+                                    else if (cp[i] >= 'A' && cp[i] <= 'Z') {
                                         font2 = englishfont;
                                     }
-                                    else if (cp[i] >= 48 && cp[i] <= 57) {
+                                    else if (cp[i] >= '0' && cp[i] <= '9') {
                                         font2 = numberfont;
                                     }
                                     else {
@@ -199,7 +197,7 @@ namespace 自动字幕3._0 {
                                 try {
                                     // Painted onto the control before saving, in its own try, so a
                                     // failure here does not stop the file from being written.
-                                    dg.DrawImage((System.Drawing.Image)bit, 0, 0);
+                                    dg.DrawImage(bit, 0, 0);
                                 }
                                 catch {
                                     System.Windows.Forms.MessageBox.Show("预览失败");
@@ -224,7 +222,7 @@ namespace 自动字幕3._0 {
                                     // dg right after paints only pixels with alpha 0, so what the
                                     // control already shows stays unchanged.
                                     g.Clear(System.Drawing.Color.FromArgb(0, System.Drawing.Color.White));
-                                    dg.DrawImage((System.Drawing.Image)bit, 0, 0);
+                                    dg.DrawImage(bit, 0, 0);
                                     // Image.FromFile keeps the file open while the image lives, so
                                     // the saved preview stays locked as long as pictureBox3 holds
                                     // it.
@@ -248,13 +246,13 @@ namespace 自动字幕3._0 {
                                 float size1 = g.DpiY;//文字大小
                                 float length1 = 0, high1 = 0, high2 = 0, start_x1 = 0, start_y1 = 0, longest1 = 0, heightest1 = 0;
                                 for (int i = 0; i < cp1.Length; i++) {
-                                    if (cp1[i] >= 97 && cp1[i] <= 122) {
+                                    if (cp1[i] >= 'a' && cp1[i] <= 'z') {
                                         font1 = englishfont;
                                     }
-                                    else if (cp1[i] >= 65 && cp1[i] <= 90) {
+                                    else if (cp1[i] >= 'A' && cp1[i] <= 'Z') {
                                         font1 = englishfont;
                                     }
-                                    else if (cp1[i] >= 48 && cp1[i] <= 57) {
+                                    else if (cp1[i] >= '0' && cp1[i] <= '9') {
                                         font1 = numberfont;
                                     }
                                     else {
@@ -281,13 +279,13 @@ namespace 自动字幕3._0 {
                                 // character classes, so its width and height can differ from the
                                 // first line's.
                                 for (int i = 0; i < cp2.Length; i++) {
-                                    if (cp2[i] >= 97 && cp2[i] <= 122) {
+                                    if (cp2[i] >= 'a' && cp2[i] <= 'z') {
                                         font1 = englishfont2;
                                     }
-                                    else if (cp2[i] >= 65 && cp2[i] <= 90) {
+                                    else if (cp2[i] >= 'A' && cp2[i] <= 'Z') {
                                         font1 = englishfont2;
                                     }
-                                    else if (cp2[i] >= 48 && cp2[i] <= 57) {
+                                    else if (cp2[i] >= '0' && cp2[i] <= '9') {
                                         font1 = numberfont2;
                                     }
                                     else {
@@ -330,13 +328,13 @@ namespace 自动字幕3._0 {
                                 // background matches that line's height.
                                 g.FillRectangle(beijinBrush, start_x1 + beijinH, start_y1 + beijinZ - longest1, high1, longest1);
                                 for (int i = 0; i < cp1.Length; i++) {
-                                    if (cp1[i] >= 97 && cp1[i] <= 122) {
+                                    if (cp1[i] >= 'a' && cp1[i] <= 'z') {
                                         font1 = englishfont;
                                     }
-                                    else if (cp1[i] >= 65 && cp1[i] <= 90) {
+                                    else if (cp1[i] >= 'A' && cp1[i] <= 'Z') {
                                         font1 = englishfont;
                                     }
-                                    else if (cp1[i] >= 48 && cp1[i] <= 57) {
+                                    else if (cp1[i] >= '0' && cp1[i] <= '9') {
                                         font1 = numberfont;
                                     }
                                     else {
@@ -390,13 +388,13 @@ namespace 自动字幕3._0 {
                                 // length high2 and its tallest glyph heightest1.
                                 g.FillRectangle(beijinBrush, start_x1 + beijinH, start_y1 + beijinZ - heightest1, high2, heightest1);
                                 for (int i = 0; i < cp2.Length; i++) {
-                                    if (cp2[i] >= 97 && cp2[i] <= 122) {
+                                    if (cp2[i] >= 'a' && cp2[i] <= 'z') {
                                         font1 = englishfont2;
                                     }
-                                    else if (cp2[i] >= 65 && cp2[i] <= 90) {
+                                    else if (cp2[i] >= 'A' && cp2[i] <= 'Z') {
                                         font1 = englishfont2;
                                     }
-                                    else if (cp2[i] >= 48 && cp2[i] <= 57) {
+                                    else if (cp2[i] >= '0' && cp2[i] <= '9') {
                                         font1 = numberfont2;
                                     }
                                     else {
@@ -427,7 +425,7 @@ namespace 自动字幕3._0 {
                                 }
 
                                 try {
-                                    dg.DrawImage((System.Drawing.Image)bit, 0, 0);
+                                    dg.DrawImage(bit, 0, 0);
                                 }
                                 catch {
                                     System.Windows.Forms.MessageBox.Show("预览失败");
@@ -444,7 +442,7 @@ namespace 自动字幕3._0 {
                                     yulanPath = savefile + "/重度拜金患者_批量生成字幕预览图(可删除)/" + yulan1;
                                     bit.Save(yulanPath);
                                     g.Clear(System.Drawing.Color.FromArgb(0, System.Drawing.Color.White));
-                                    dg.DrawImage((System.Drawing.Image)bit, 0, 0);
+                                    dg.DrawImage(bit, 0, 0);
                                     if (pictureBox3.Image != null) pictureBox3.Image.Dispose();//释放上一张预览图
                                     pictureBox3.Image = System.Drawing.Image.FromFile(yulanPath);
                                 }
@@ -468,13 +466,13 @@ namespace 自动字幕3._0 {
                                 float size2 = g.DpiY;//文字大小
                                 float length = 0, high = 0, start_x = 0, start_y = 0, longest = 0;
                                 for (int i = 0; i < cp.Length; i++) {
-                                    if (cp[i] >= 97 && cp[i] <= 122) {
+                                    if (cp[i] >= 'a' && cp[i] <= 'z') {
                                         font2 = englishfont;
                                     }
-                                    else if (cp[i] >= 65 && cp[i] <= 90) {
+                                    else if (cp[i] >= 'A' && cp[i] <= 'Z') {
                                         font2 = englishfont;
                                     }
-                                    else if (cp[i] >= 48 && cp[i] <= 57) {
+                                    else if (cp[i] >= '0' && cp[i] <= '9') {
                                         font2 = numberfont;
                                     }
                                     else {
@@ -506,13 +504,13 @@ namespace 自动字幕3._0 {
                                 g.FillRectangle(beijinBrush, start_x + beijinH - longest, start_y + beijinZ, longest, high);
                                 //绘制中文
                                 for (int i = 0; i < cp.Length; i++) {
-                                    if (cp[i] >= 97 && cp[i] <= 122) {
+                                    if (cp[i] >= 'a' && cp[i] <= 'z') {
                                         font2 = englishfont;
                                     }
-                                    else if (cp[i] >= 65 && cp[i] <= 90) {
+                                    else if (cp[i] >= 'A' && cp[i] <= 'Z') {
                                         font2 = englishfont;
                                     }
-                                    else if (cp[i] >= 48 && cp[i] <= 57) {
+                                    else if (cp[i] >= '0' && cp[i] <= '9') {
                                         font2 = numberfont;
                                     }
                                     else {
@@ -549,7 +547,7 @@ namespace 自动字幕3._0 {
                                 }
 
                                 try {
-                                    dg.DrawImage((System.Drawing.Image)bit, 0, 0);
+                                    dg.DrawImage(bit, 0, 0);
                                 }
                                 catch {
                                     System.Windows.Forms.MessageBox.Show("预览失败");
@@ -566,7 +564,7 @@ namespace 自动字幕3._0 {
                                     yulanPath = savefile + "/重度拜金患者_批量生成字幕预览图(可删除)/" + yulan;
                                     bit.Save(yulanPath);
                                     g.Clear(System.Drawing.Color.FromArgb(0, System.Drawing.Color.White));
-                                    dg.DrawImage((System.Drawing.Image)bit, 0, 0);
+                                    dg.DrawImage(bit, 0, 0);
                                     if (pictureBox3.Image != null) pictureBox3.Image.Dispose();//释放上一张预览图
                                     pictureBox3.Image = System.Drawing.Image.FromFile(yulanPath);
                                 }
@@ -587,13 +585,13 @@ namespace 自动字幕3._0 {
                                 float size1 = g.DpiY;//文字大小
                                 float length1 = 0, high1 = 0, high2 = 0, start_x1 = 0, start_y1 = 0, longest1 = 0, heightest1 = 0;
                                 for (int i = 0; i < cp1.Length; i++) {
-                                    if (cp1[i] >= 97 && cp1[i] <= 122) {
+                                    if (cp1[i] >= 'a' && cp1[i] <= 'z') {
                                         font1 = englishfont;
                                     }
-                                    else if (cp1[i] >= 65 && cp1[i] <= 90) {
+                                    else if (cp1[i] >= 'A' && cp1[i] <= 'Z') {
                                         font1 = englishfont;
                                     }
-                                    else if (cp1[i] >= 48 && cp1[i] <= 57) {
+                                    else if (cp1[i] >= '0' && cp1[i] <= '9') {
                                         font1 = numberfont;
                                     }
                                     else {
@@ -615,13 +613,13 @@ namespace 自动字幕3._0 {
                                 length1 = 0;
                                 start_x1 = 0;
                                 for (int i = 0; i < cp2.Length; i++) {
-                                    if (cp2[i] >= 97 && cp2[i] <= 122) {
+                                    if (cp2[i] >= 'a' && cp2[i] <= 'z') {
                                         font1 = englishfont2;
                                     }
-                                    else if (cp2[i] >= 65 && cp2[i] <= 90) {
+                                    else if (cp2[i] >= 'A' && cp2[i] <= 'Z') {
                                         font1 = englishfont2;
                                     }
-                                    else if (cp2[i] >= 48 && cp2[i] <= 57) {
+                                    else if (cp2[i] >= '0' && cp2[i] <= '9') {
                                         font1 = numberfont2;
                                     }
                                     else {
@@ -642,17 +640,17 @@ namespace 自动字幕3._0 {
                                     }
                                 }
                                 high2 = length1;
-                                start_x1 = (float)(shipinKuan * ((CeBianju) / 100f));
+                                start_x1 = (float)(shipinKuan * (CeBianju / 100f));
                                 start_y1 = shipinGao * ((100 - DiBianju) / 100f);
                                 g.FillRectangle(beijinBrush, start_x1 + beijinH-longest1, start_y1+beijinZ, longest1, high1);
                                 for (int i = 0; i < cp1.Length; i++) {
-                                    if (cp1[i] >= 97 && cp1[i] <= 122) {
+                                    if (cp1[i] >= 'a' && cp1[i] <= 'z') {
                                         font1 = englishfont;
                                     }
-                                    else if (cp1[i] >= 65 && cp1[i] <= 90) {
+                                    else if (cp1[i] >= 'A' && cp1[i] <= 'Z') {
                                         font1 = englishfont;
                                     }
-                                    else if (cp1[i] >= 48 && cp1[i] <= 57) {
+                                    else if (cp1[i] >= '0' && cp1[i] <= '9') {
                                         font1 = numberfont;
                                     }
                                     else {
@@ -688,13 +686,13 @@ namespace 自动字幕3._0 {
                                 // ending at the column's right edge plus beijinH.
                                 g.FillRectangle(beijinBrush, start_x1 + beijinH - heightest1, start_y1 + beijinZ, heightest1, high2);
                                 for (int i = 0; i < cp2.Length; i++) {
-                                    if (cp2[i] >= 97 && cp2[i] <= 122) {
+                                    if (cp2[i] >= 'a' && cp2[i] <= 'z') {
                                         font1 = englishfont2;
                                     }
-                                    else if (cp2[i] >= 65 && cp2[i] <= 90) {
+                                    else if (cp2[i] >= 'A' && cp2[i] <= 'Z') {
                                         font1 = englishfont2;
                                     }
-                                    else if (cp2[i] >= 48 && cp2[i] <= 57) {
+                                    else if (cp2[i] >= '0' && cp2[i] <= '9') {
                                         font1 = numberfont2;
                                     }
                                     else {
@@ -725,7 +723,7 @@ namespace 自动字幕3._0 {
                                 }
 
                                 try {
-                                    dg.DrawImage((System.Drawing.Image)bit, 0, 0);
+                                    dg.DrawImage(bit, 0, 0);
                                 }
                                 catch {
                                     System.Windows.Forms.MessageBox.Show("预览失败");
@@ -742,7 +740,7 @@ namespace 自动字幕3._0 {
                                     yulanPath = savefile + "/重度拜金患者_批量生成字幕预览图(可删除)/" + yulan;
                                     bit.Save(yulanPath);
                                     g.Clear(System.Drawing.Color.FromArgb(0, System.Drawing.Color.White));
-                                    dg.DrawImage((System.Drawing.Image)bit, 0, 0);
+                                    dg.DrawImage(bit, 0, 0);
                                     if (pictureBox3.Image != null) pictureBox3.Image.Dispose();//释放上一张预览图
                                     pictureBox3.Image = System.Drawing.Image.FromFile(yulanPath);
                                 }
@@ -820,12 +818,10 @@ namespace 自动字幕3._0 {
                 float width11 = 0;
                 System.Drawing.SizeF sz11;
                 float zimuengkuan11=0;
-                width11 = 0;
                 width11 += g.MeasureString(zimu1, chinafont).Width;
                 width11 += g.MeasureString(zimu1, englishfont).Width;
                 width11 += g.MeasureString(zimu1, numberfont).Width;
                 width11 /= 2f;
-                zimuengkuan11 = 0;
                 zimuengkuan11 += g.MeasureString(zimu2, chinafont2).Width;
                 zimuengkuan11 += g.MeasureString(zimu2, englishfont2).Width;
                 zimuengkuan11 += g.MeasureString(zimu2, numberfont2).Width;
@@ -848,13 +844,13 @@ namespace 自动字幕3._0 {
                                 float size2 = g.DpiY;//文字大小
                                 float length = 0, high = 0, start_x = 0, start_y = 0, heightest = 0;
                                 for (int i = 0; i < cp.Length; i++) {
-                                    if (cp[i] >= 97 && cp[i] <= 122) {//a-z
+                                    if (cp[i] >= 'a' && cp[i] <= 'z') {//a-z
                                         font2 = englishfont;
                                     }
-                                    else if (cp[i] >= 65 && cp[i] <= 90) {//A-Z
+                                    else if (cp[i] >= 'A' && cp[i] <= 'Z') {//A-Z
                                         font2 = englishfont;
                                     }
-                                    else if (cp[i] >= 48 && cp[i] <= 57) {//数字
+                                    else if (cp[i] >= '0' && cp[i] <= '9') {//数字
                                         font2 = numberfont;
                                     }
                                     else {
@@ -893,13 +889,13 @@ namespace 自动字幕3._0 {
                                 }
                                 g.FillRectangle(beijinBrush, start_x + beijinH, start_y + beijinZ - heightest, high, heightest);
                                 for (int i = 0; i < cp.Length; i++) {
-                                    if (cp[i] >= 97 && cp[i] <= 122) {
+                                    if (cp[i] >= 'a' && cp[i] <= 'z') {
                                         font2 = englishfont;
                                     }
-                                    else if (cp[i] >= 65 && cp[i] <= 90) {
+                                    else if (cp[i] >= 'A' && cp[i] <= 'Z') {
                                         font2 = englishfont;
                                     }
-                                    else if (cp[i] >= 48 && cp[i] <= 57) {
+                                    else if (cp[i] >= '0' && cp[i] <= '9') {
                                         font2 = numberfont;
                                     }
                                     else {
@@ -934,7 +930,7 @@ namespace 自动字幕3._0 {
                                 }
 
                                 try {
-                                    dg.DrawImage((System.Drawing.Image)bit, 0, 0);
+                                    dg.DrawImage(bit, 0, 0);
                                 }
                                 catch {
                                     System.Windows.Forms.MessageBox.Show("预览失败");
@@ -954,7 +950,7 @@ namespace 自动字幕3._0 {
                                     // Cleared only after Save, so the written file keeps the drawn
                                     // frame.
                                     g.Clear(System.Drawing.Color.FromArgb(0, System.Drawing.Color.White));
-                                    dg.DrawImage((System.Drawing.Image)bit, 0, 0);
+                                    dg.DrawImage(bit, 0, 0);
                                     // The file stays locked while pictureBox3 shows it.
                                     if (pictureBox3.Image != null) pictureBox3.Image.Dispose();//释放上一张预览图
                                     pictureBox3.Image = System.Drawing.Image.FromFile(yulanPath);
@@ -976,13 +972,13 @@ namespace 自动字幕3._0 {
                                 float size1 = g.DpiY;//文字大小
                                 float length1 = 0, high1 = 0, high2 = 0, start_x1 = 0, start_y1 = 0, longest1 = 0, heightest1 = 0;
                                 for (int i = 0; i < cp1.Length; i++) {
-                                    if (cp1[i] >= 97 && cp1[i] <= 122) {
+                                    if (cp1[i] >= 'a' && cp1[i] <= 'z') {
                                         font1 = englishfont;
                                     }
-                                    else if (cp1[i] >= 65 && cp1[i] <= 90) {
+                                    else if (cp1[i] >= 'A' && cp1[i] <= 'Z') {
                                         font1 = englishfont;
                                     }
-                                    else if (cp1[i] >= 48 && cp1[i] <= 57) {
+                                    else if (cp1[i] >= '0' && cp1[i] <= '9') {
                                         font1 = numberfont;
                                     }
                                     else {
@@ -1004,13 +1000,13 @@ namespace 自动字幕3._0 {
                                 length1 = 0;
                                 start_x1 = 0;
                                 for (int i = 0; i < cp2.Length; i++) {
-                                    if (cp2[i] >= 97 && cp2[i] <= 122) {
+                                    if (cp2[i] >= 'a' && cp2[i] <= 'z') {
                                         font1 = englishfont2;
                                     }
-                                    else if (cp2[i] >= 65 && cp2[i] <= 90) {
+                                    else if (cp2[i] >= 'A' && cp2[i] <= 'Z') {
                                         font1 = englishfont2;
                                     }
-                                    else if (cp2[i] >= 48 && cp2[i] <= 57) {
+                                    else if (cp2[i] >= '0' && cp2[i] <= '9') {
                                         font1 = numberfont2;
                                     }
                                     else {
@@ -1050,13 +1046,13 @@ namespace 自动字幕3._0 {
                                 // as its tallest glyph.
                                 g.FillRectangle(beijinBrush, start_x1 + beijinH, start_y1 + beijinZ - longest1, high1, longest1);
                                 for (int i = 0; i < cp1.Length; i++) {
-                                    if (cp1[i] >= 97 && cp1[i] <= 122) {
+                                    if (cp1[i] >= 'a' && cp1[i] <= 'z') {
                                         font1 = englishfont;
                                     }
-                                    else if (cp1[i] >= 65 && cp1[i] <= 90) {
+                                    else if (cp1[i] >= 'A' && cp1[i] <= 'Z') {
                                         font1 = englishfont;
                                     }
-                                    else if (cp1[i] >= 48 && cp1[i] <= 57) {
+                                    else if (cp1[i] >= '0' && cp1[i] <= '9') {
                                         font1 = numberfont;
                                     }
                                     else {
@@ -1106,13 +1102,13 @@ namespace 自动字幕3._0 {
                                 // Background of the second row, sized by high2 and heightest1.
                                 g.FillRectangle(beijinBrush, start_x1 + beijinH, start_y1 + beijinZ - heightest1, high2, heightest1);
                                 for (int i = 0; i < cp2.Length; i++) {
-                                    if (cp2[i] >= 97 && cp2[i] <= 122) {
+                                    if (cp2[i] >= 'a' && cp2[i] <= 'z') {
                                         font1 = englishfont2;
                                     }
-                                    else if (cp2[i] >= 65 && cp2[i] <= 90) {
+                                    else if (cp2[i] >= 'A' && cp2[i] <= 'Z') {
                                         font1 = englishfont2;
                                     }
-                                    else if (cp2[i] >= 48 && cp2[i] <= 57) {
+                                    else if (cp2[i] >= '0' && cp2[i] <= '9') {
                                         font1 = numberfont2;
                                     }
                                     else {
@@ -1143,7 +1139,7 @@ namespace 自动字幕3._0 {
                                 }
 
                                 try {
-                                    dg.DrawImage((System.Drawing.Image)bit, 0, 0);
+                                    dg.DrawImage(bit, 0, 0);
                                 }
                                 catch {
                                     System.Windows.Forms.MessageBox.Show("预览失败");
@@ -1162,7 +1158,7 @@ namespace 自动字幕3._0 {
                                     bit.Save(yulanPath);
                                     // Cleared only after Save, so the file keeps the frame.
                                     g.Clear(System.Drawing.Color.FromArgb(0, System.Drawing.Color.White));
-                                    dg.DrawImage((System.Drawing.Image)bit, 0, 0);
+                                    dg.DrawImage(bit, 0, 0);
                                     // The file stays locked while pictureBox3 shows it.
                                     if (pictureBox3.Image != null) pictureBox3.Image.Dispose();//释放上一张预览图
                                     pictureBox3.Image = System.Drawing.Image.FromFile(yulanPath);
@@ -1187,13 +1183,13 @@ namespace 自动字幕3._0 {
                                 float size2 = g.DpiY;//文字大小
                                 float length = 0, high = 0, start_x = 0, start_y = 0, longest = 0;
                                 for (int i = 0; i < cp.Length; i++) {
-                                    if (cp[i] >= 97 && cp[i] <= 122) {
+                                    if (cp[i] >= 'a' && cp[i] <= 'z') {
                                         font2 = englishfont;
                                     }
-                                    else if (cp[i] >= 65 && cp[i] <= 90) {
+                                    else if (cp[i] >= 'A' && cp[i] <= 'Z') {
                                         font2 = englishfont;
                                     }
-                                    else if (cp[i] >= 48 && cp[i] <= 57) {
+                                    else if (cp[i] >= '0' && cp[i] <= '9') {
                                         font2 = numberfont;
                                     }
                                     else {
@@ -1220,13 +1216,13 @@ namespace 自动字幕3._0 {
                                 // high tall.
                                 g.FillRectangle(beijinBrush, start_x + beijinH - longest, start_y + beijinZ, longest, high);
                                 for (int i = 0; i < cp.Length; i++) {
-                                    if (cp[i] >= 97 && cp[i] <= 122) {
+                                    if (cp[i] >= 'a' && cp[i] <= 'z') {
                                         font2 = englishfont;
                                     }
-                                    else if (cp[i] >= 65 && cp[i] <= 90) {
+                                    else if (cp[i] >= 'A' && cp[i] <= 'Z') {
                                         font2 = englishfont;
                                     }
-                                    else if (cp[i] >= 48 && cp[i] <= 57) {
+                                    else if (cp[i] >= '0' && cp[i] <= '9') {
                                         font2 = numberfont;
                                     }
                                     else {
@@ -1260,7 +1256,7 @@ namespace 自动字幕3._0 {
                                 }
 
                                 try {
-                                    dg.DrawImage((System.Drawing.Image)bit, 0, 0);
+                                    dg.DrawImage(bit, 0, 0);
                                 }
                                 catch {
                                     System.Windows.Forms.MessageBox.Show("预览失败");
@@ -1277,7 +1273,7 @@ namespace 自动字幕3._0 {
                                     yulanPath = savefile + "/重度拜金患者_批量生成字幕预览图(可删除)/" + yulan;
                                     bit.Save(yulanPath);
                                     g.Clear(System.Drawing.Color.FromArgb(0, System.Drawing.Color.White));
-                                    dg.DrawImage((System.Drawing.Image)bit, 0, 0);
+                                    dg.DrawImage(bit, 0, 0);
                                     if (pictureBox3.Image != null) pictureBox3.Image.Dispose();//释放上一张预览图
                                     pictureBox3.Image = System.Drawing.Image.FromFile(yulanPath);
                                 }
@@ -1298,13 +1294,13 @@ namespace 自动字幕3._0 {
                                 float size1 = g.DpiY;//文字大小
                                 float length1 = 0, high1 = 0, high2 = 0, start_x1 = 0, start_y1 = 0, longest1 = 0, heightest1 = 0;
                                 for (int i = 0; i < cp1.Length; i++) {
-                                    if (cp1[i] >= 97 && cp1[i] <= 122) {
+                                    if (cp1[i] >= 'a' && cp1[i] <= 'z') {
                                         font1 = englishfont;
                                     }
-                                    else if (cp1[i] >= 65 && cp1[i] <= 90) {
+                                    else if (cp1[i] >= 'A' && cp1[i] <= 'Z') {
                                         font1 = englishfont;
                                     }
-                                    else if (cp1[i] >= 48 && cp1[i] <= 57) {
+                                    else if (cp1[i] >= '0' && cp1[i] <= '9') {
                                         font1 = numberfont;
                                     }
                                     else {
@@ -1326,13 +1322,13 @@ namespace 自动字幕3._0 {
                                 length1 = 0;
                                 start_x1 = 0;
                                 for (int i = 0; i < cp2.Length; i++) {
-                                    if (cp2[i] >= 97 && cp2[i] <= 122) {
+                                    if (cp2[i] >= 'a' && cp2[i] <= 'z') {
                                         font1 = englishfont2;
                                     }
-                                    else if (cp2[i] >= 65 && cp2[i] <= 90) {
+                                    else if (cp2[i] >= 'A' && cp2[i] <= 'Z') {
                                         font1 = englishfont2;
                                     }
-                                    else if (cp2[i] >= 48 && cp2[i] <= 57) {
+                                    else if (cp2[i] >= '0' && cp2[i] <= '9') {
                                         font1 = numberfont2;
                                     }
                                     else {
@@ -1358,13 +1354,13 @@ namespace 自动字幕3._0 {
                                 // beijinH.
                                 g.FillRectangle(beijinBrush, start_x1 + beijinH - longest1, start_y1 + beijinZ, longest1, high1);
                                 for (int i = 0; i < cp1.Length; i++) {
-                                    if (cp1[i] >= 97 && cp1[i] <= 122) {
+                                    if (cp1[i] >= 'a' && cp1[i] <= 'z') {
                                         font1 = englishfont;
                                     }
-                                    else if (cp1[i] >= 65 && cp1[i] <= 90) {
+                                    else if (cp1[i] >= 'A' && cp1[i] <= 'Z') {
                                         font1 = englishfont;
                                     }
-                                    else if (cp1[i] >= 48 && cp1[i] <= 57) {
+                                    else if (cp1[i] >= '0' && cp1[i] <= '9') {
                                         font1 = numberfont;
                                     }
                                     else {
@@ -1401,13 +1397,13 @@ namespace 自动字幕3._0 {
                                 // Background of the second column, heightest1 wide and high2 tall.
                                 g.FillRectangle(beijinBrush, start_x1 + beijinH - heightest1, start_y1 + beijinZ, heightest1, high2);
                                 for (int i = 0; i < cp2.Length; i++) {
-                                    if (cp2[i] >= 97 && cp2[i] <= 122) {
+                                    if (cp2[i] >= 'a' && cp2[i] <= 'z') {
                                         font1 = englishfont2;
                                     }
-                                    else if (cp2[i] >= 65 && cp2[i] <= 90) {
+                                    else if (cp2[i] >= 'A' && cp2[i] <= 'Z') {
                                         font1 = englishfont2;
                                     }
-                                    else if (cp2[i] >= 48 && cp2[i] <= 57) {
+                                    else if (cp2[i] >= '0' && cp2[i] <= '9') {
                                         font1 = numberfont2;
                                     }
                                     else {
@@ -1439,7 +1435,7 @@ namespace 自动字幕3._0 {
                                 }
 
                                 try {
-                                    dg.DrawImage((System.Drawing.Image)bit, 0, 0);
+                                    dg.DrawImage(bit, 0, 0);
                                 }
                                 catch {
                                     System.Windows.Forms.MessageBox.Show("预览失败");
@@ -1457,7 +1453,7 @@ namespace 自动字幕3._0 {
                                     bit.Save(yulanPath);
                                     // Cleared only after Save, so the file keeps the frame.
                                     g.Clear(System.Drawing.Color.FromArgb(0, System.Drawing.Color.White));
-                                    dg.DrawImage((System.Drawing.Image)bit, 0, 0);
+                                    dg.DrawImage(bit, 0, 0);
                                     // The file stays locked while pictureBox3 shows it.
                                     if (pictureBox3.Image != null) pictureBox3.Image.Dispose();//释放上一张预览图
                                     pictureBox3.Image = System.Drawing.Image.FromFile(yulanPath);
