@@ -63,7 +63,7 @@ namespace 自动字幕3._0
                                         RectangleF NameRect = new RectangleF(20, 20, SZ.Width, SZ.Height);
                                         Font FO = chinafont;//初始化字母字体为 中文字体
                                         StringFormat strFormatName = StringFormat.GenericTypographic;
-                                        float fontSizeName = g.DpiY;
+                                        float dpi = g.DpiY;
                                         float startx = 0;//初始化字母宽度的累计值
                                         float starty = 0;//初始化字母高度的累计值
                                         float ztranx = 0;//初始化单行字母总宽
@@ -181,9 +181,9 @@ namespace 自动字幕3._0
                                             // different heights share one bottom edge.
                                             NameRect = new RectangleF(startx, starty - SZ.Height, SZ.Width, SZ.Height);//初始化赋值每个单行字母宽高
                                             strFormatName = StringFormat.GenericTypographic;//设置字符串格式
-                                            fontSizeName = g.DpiY;//获取 fontSizeName
+                                            dpi = g.DpiY;//获取 dpi
                                             //填充字母图形路径
-                                            using (GraphicsPath gp1 = GetStringPath(ZI[i].ToString(), fontSizeName, NameRect, FO, strFormatName))
+                                            using (GraphicsPath gp1 = GetStringPath(ZI[i].ToString(), dpi, NameRect, FO, strFormatName))
                                             {
                                                 //设置字母的偏移坐标
                                                 RectangleF NameRect2 = NameRect;
@@ -192,7 +192,7 @@ namespace 自动字幕3._0
                                                 // unchanged.
                                                 NameRect2.Offset(yinyingH, yinyingZ);
                                                 //绘制字母阴影
-                                                using (GraphicsPath gp2 = GetStringPath(ZI[i].ToString(), fontSizeName, NameRect2, FO, strFormatName))
+                                                using (GraphicsPath gp2 = GetStringPath(ZI[i].ToString(), dpi, NameRect2, FO, strFormatName))
                                                 {
                                                     // The shadow is filled before the outline and the
                                                     // fill, so the glyph is painted over it. The outline
@@ -242,7 +242,7 @@ namespace 自动字幕3._0
                                         RectangleF NameRect = new RectangleF(20, 20, SZ.Width, SZ.Height);
                                         Font FO = chinafont;//初始化字母字体为 中文字体
                                         StringFormat strFormatName = StringFormat.GenericTypographic;
-                                        float fontSizeName = g.DpiY;
+                                        float dpi = g.DpiY;
                                         float startx = 0;//初始化字母宽度的累计值
                                         float starty = 0;//初始化字母高度的累计值
                                         float ztranx = 0;//单行总宽
@@ -319,15 +319,15 @@ namespace 自动字幕3._0
                                             // narrower glyphs are right-aligned in the column.
                                             NameRect = new RectangleF(startx - SZ.Width, starty, SZ.Width, SZ.Height);//初始化赋值每个单行字母宽高
                                             strFormatName = StringFormat.GenericTypographic;//设置字符串格式
-                                            fontSizeName = g.DpiY;//获取 fontSizeName
+                                            dpi = g.DpiY;//获取 dpi
                                             //填充字母图形路径
-                                            using (GraphicsPath gp1 = GetStringPath(ZI[i].ToString(), fontSizeName, NameRect, FO, strFormatName))
+                                            using (GraphicsPath gp1 = GetStringPath(ZI[i].ToString(), dpi, NameRect, FO, strFormatName))
                                             {
                                                 //设置字母的偏移坐标
                                                 RectangleF NameRect2 = NameRect;
                                                 NameRect2.Offset(yinyingH, yinyingZ);
                                                 //绘制字母阴影
-                                                using (GraphicsPath gp2 = GetStringPath(ZI[i].ToString(), fontSizeName, NameRect2, FO, strFormatName))
+                                                using (GraphicsPath gp2 = GetStringPath(ZI[i].ToString(), dpi, NameRect2, FO, strFormatName))
                                                 {
                                                     g.FillPath(yinyingBrush, gp2);
                                                 }
@@ -488,7 +488,7 @@ namespace 自动字幕3._0
                                             RectangleF NameRect = new RectangleF(20, 20, SZ.Width, SZ.Height);
                                             Font FO = chinafont;
                                             StringFormat strFormatName = StringFormat.GenericTypographic;
-                                            float fontSizeName = g.DpiY;
+                                            float dpi = g.DpiY;
                                             //用于控制字母坐标和角坐标
                                             float startx = 0;
                                             float starty = 0;
@@ -626,15 +626,15 @@ namespace 自动字幕3._0
                                                 SZ = g.MeasureString(ZI[i].ToString(), FO);
                                                 NameRect = new RectangleF(startx, starty - SZ.Height, SZ.Width, SZ.Height);
                                                 strFormatName = StringFormat.GenericTypographic;
-                                                fontSizeName = g.DpiY;
+                                                dpi = g.DpiY;
                                                 //填充字母图形路径
-                                                using (GraphicsPath gp1 = GetStringPath(ZI[i].ToString(), fontSizeName, NameRect, FO, strFormatName))
+                                                using (GraphicsPath gp1 = GetStringPath(ZI[i].ToString(), dpi, NameRect, FO, strFormatName))
                                                 {
                                                     //设置字母的偏移坐标
                                                     RectangleF NameRect2 = NameRect;
                                                     NameRect2.Offset(yinyingH, yinyingZ);
                                                     //绘制字母阴影
-                                                    using (GraphicsPath gp2 = GetStringPath(ZI[i].ToString(), fontSizeName, NameRect2, FO, strFormatName))
+                                                    using (GraphicsPath gp2 = GetStringPath(ZI[i].ToString(), dpi, NameRect2, FO, strFormatName))
                                                     {
                                                         g.FillPath(yinyingBrush, gp2);
                                                     }
@@ -706,15 +706,15 @@ namespace 自动字幕3._0
                                                 SZ = g.MeasureString(ZI2[i].ToString(), FO);
                                                 NameRect = new RectangleF(startx, starty - SZ.Height, SZ.Width, SZ.Height);
                                                 strFormatName = StringFormat.GenericTypographic;
-                                                fontSizeName = g.DpiY;
+                                                dpi = g.DpiY;
                                                 //填充字母图形路径
-                                                using (GraphicsPath gp1 = GetStringPath(ZI2[i].ToString(), fontSizeName, NameRect, FO, strFormatName))
+                                                using (GraphicsPath gp1 = GetStringPath(ZI2[i].ToString(), dpi, NameRect, FO, strFormatName))
                                                 {
                                                     //设置字母的偏移坐标
                                                     RectangleF NameRect2 = NameRect;
                                                     NameRect2.Offset(yinyingH, yinyingZ);
                                                     //绘制字母阴影
-                                                    using (GraphicsPath gp2 = GetStringPath(ZI2[i].ToString(), fontSizeName, NameRect2, FO, strFormatName))
+                                                    using (GraphicsPath gp2 = GetStringPath(ZI2[i].ToString(), dpi, NameRect2, FO, strFormatName))
                                                     {
                                                         g.FillPath(yinyingBrush, gp2);
                                                     }
@@ -757,7 +757,7 @@ namespace 自动字幕3._0
                                             RectangleF NameRect = new RectangleF(20, 20, SZ.Width, SZ.Height);
                                             Font FO = chinafont;
                                             StringFormat strFormatName = StringFormat.GenericTypographic;
-                                            float fontSizeName = g.DpiY;
+                                            float dpi = g.DpiY;
                                             //用于控制字母坐标和角坐标
                                             float startx = 0;
                                             float starty = 0;
@@ -873,15 +873,15 @@ namespace 自动字幕3._0
                                                 SZ = g.MeasureString(ZI[i].ToString(), FO);
                                                 NameRect = new RectangleF(startx - SZ.Width, starty, SZ.Width, SZ.Height);
                                                 strFormatName = StringFormat.GenericTypographic;
-                                                fontSizeName = g.DpiY;
+                                                dpi = g.DpiY;
                                                 //填充字母图形路径
-                                                using (GraphicsPath gp1 = GetStringPath(ZI[i].ToString(), fontSizeName, NameRect, FO, strFormatName))
+                                                using (GraphicsPath gp1 = GetStringPath(ZI[i].ToString(), dpi, NameRect, FO, strFormatName))
                                                 {
                                                     //设置字母的偏移坐标
                                                     RectangleF NameRect2 = NameRect;
                                                     NameRect2.Offset(yinyingH, yinyingZ);
                                                     //绘制字母阴影
-                                                    using (GraphicsPath gp2 = GetStringPath(ZI[i].ToString(), fontSizeName, NameRect2, FO, strFormatName))
+                                                    using (GraphicsPath gp2 = GetStringPath(ZI[i].ToString(), dpi, NameRect2, FO, strFormatName))
                                                     {
                                                         g.FillPath(yinyingBrush, gp2);
                                                     }
@@ -933,15 +933,15 @@ namespace 自动字幕3._0
                                                 // way as in the first column.
                                                 NameRect = new RectangleF(startx - SZ.Width, starty, SZ.Width, SZ.Height);
                                                 strFormatName = StringFormat.GenericTypographic;
-                                                fontSizeName = g.DpiY;
+                                                dpi = g.DpiY;
                                                 //填充字母图形路径
-                                                using (GraphicsPath gp1 = GetStringPath(ZI2[i].ToString(), fontSizeName, NameRect, FO, strFormatName))
+                                                using (GraphicsPath gp1 = GetStringPath(ZI2[i].ToString(), dpi, NameRect, FO, strFormatName))
                                                 {
                                                     //设置字母的偏移坐标
                                                     RectangleF NameRect2 = NameRect;
                                                     NameRect2.Offset(yinyingH, yinyingZ);
                                                     //绘制字母阴影
-                                                    using (GraphicsPath gp2 = GetStringPath(ZI2[i].ToString(), fontSizeName, NameRect2, FO, strFormatName))
+                                                    using (GraphicsPath gp2 = GetStringPath(ZI2[i].ToString(), dpi, NameRect2, FO, strFormatName))
                                                     {
                                                         g.FillPath(yinyingBrush, gp2);
                                                     }

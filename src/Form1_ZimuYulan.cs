@@ -63,7 +63,7 @@ namespace 自动字幕3._0 {
                                 System.Drawing.RectangleF rf2 = new System.Drawing.RectangleF(20, 20, sz.Width, sz.Height);
                                 System.Drawing.Font font2 = chinafont;//用的字体
                                 System.Drawing.StringFormat format2 = System.Drawing.StringFormat.GenericTypographic;//确定文字对齐方式
-                                float size2 = g.DpiY;//文字大小
+                                float dpi2 = g.DpiY;//每英寸点数
                                 float length = 0, high = 0, start_x = 0, start_y = 0, heightest = 0;
                                 for (int i = 0; i < cp.Length; i++) {
                                     // Only ASCII letters get englishfont and only ASCII digits 0
@@ -160,8 +160,8 @@ namespace 自动字幕3._0 {
                                     // heights share one baseline and taller ones rise above it.
                                     rf2 = new System.Drawing.RectangleF(start_x, start_y - sz.Height, sz.Width, sz.Height);
                                     format2 = System.Drawing.StringFormat.GenericTypographic;
-                                    size2 = g.DpiY;
-                                    using (System.Drawing.Drawing2D.GraphicsPath path = GetStringPath(cp[i].ToString(), size2, rf2, font2, format2)) {
+                                    dpi2 = g.DpiY;
+                                    using (System.Drawing.Drawing2D.GraphicsPath path = GetStringPath(cp[i].ToString(), dpi2, rf2, font2, format2)) {
                                         // The shadow path uses the same character, font and format
                                         // as the outline path. Its box is moved by yinyingH and
                                         // yinyingZ, and that offset is the only difference between
@@ -171,7 +171,7 @@ namespace 自动字幕3._0 {
                                         // The shadow is filled first, then the outline and the
                                         // face, so the text covers its own shadow wherever they
                                         // overlap.
-                                        using (System.Drawing.Drawing2D.GraphicsPath path1 = GetStringPath(cp[i].ToString(), size2, rf22, font2, format2)) {
+                                        using (System.Drawing.Drawing2D.GraphicsPath path1 = GetStringPath(cp[i].ToString(), dpi2, rf22, font2, format2)) {
                                             //画影
                                             g.FillPath(yinyingBrush, path1);
                                         }
@@ -243,7 +243,7 @@ namespace 自动字幕3._0 {
                                 System.Drawing.RectangleF rf1 = new System.Drawing.RectangleF(20, 20, sz1.Width, sz1.Height);
                                 System.Drawing.Font font1 = chinafont;//用的字体
                                 System.Drawing.StringFormat format1 = System.Drawing.StringFormat.GenericTypographic;//确定文字对齐方式
-                                float size1 = g.DpiY;//文字大小
+                                float dpi1 = g.DpiY;//每英寸点数
                                 float length1 = 0, high1 = 0, high2 = 0, start_x1 = 0, start_y1 = 0, longest1 = 0, heightest1 = 0;
                                 for (int i = 0; i < cp1.Length; i++) {
                                     if (cp1[i] >= 'a' && cp1[i] <= 'z') {
@@ -343,11 +343,11 @@ namespace 自动字幕3._0 {
                                     sz1 = g.MeasureString(cp1[i].ToString(), font1);
                                     rf1 = new System.Drawing.RectangleF(start_x1, start_y1 - sz1.Height, sz1.Width, sz1.Height);
                                     format1 = System.Drawing.StringFormat.GenericTypographic;
-                                    size1 = g.DpiY;
-                                    using (System.Drawing.Drawing2D.GraphicsPath path = GetStringPath(cp1[i].ToString(), size1, rf1, font1, format1)) {
+                                    dpi1 = g.DpiY;
+                                    using (System.Drawing.Drawing2D.GraphicsPath path = GetStringPath(cp1[i].ToString(), dpi1, rf1, font1, format1)) {
                                         System.Drawing.RectangleF rf21 = rf1;
                                         rf21.Offset(yinyingH, yinyingZ);
-                                        using (System.Drawing.Drawing2D.GraphicsPath path1 = GetStringPath(cp1[i].ToString(), size1, rf21, font1, format1)) {
+                                        using (System.Drawing.Drawing2D.GraphicsPath path1 = GetStringPath(cp1[i].ToString(), dpi1, rf21, font1, format1)) {
                                             //画影
                                             g.FillPath(yinyingBrush, path1);
                                         }
@@ -403,11 +403,11 @@ namespace 自动字幕3._0 {
                                     sz1 = g.MeasureString(cp2[i].ToString(), font1);
                                     rf1 = new System.Drawing.RectangleF(start_x1, start_y1 - sz1.Height, sz1.Width, sz1.Height);
                                     format1 = System.Drawing.StringFormat.GenericTypographic;
-                                    size1 = g.DpiY;
-                                    using (System.Drawing.Drawing2D.GraphicsPath path2 = GetStringPath(cp2[i].ToString(), size1, rf1, font1, format1)) {
+                                    dpi1 = g.DpiY;
+                                    using (System.Drawing.Drawing2D.GraphicsPath path2 = GetStringPath(cp2[i].ToString(), dpi1, rf1, font1, format1)) {
                                         System.Drawing.RectangleF rf21 = rf1;
                                         rf21.Offset(yinyingH, yinyingZ);
-                                        using (System.Drawing.Drawing2D.GraphicsPath path3 = GetStringPath(cp2[i].ToString(), size1, rf21, font1, format1)) {
+                                        using (System.Drawing.Drawing2D.GraphicsPath path3 = GetStringPath(cp2[i].ToString(), dpi1, rf21, font1, format1)) {
                                             //画影
                                             g.FillPath(yinyingBrush, path3);
                                         }
@@ -463,7 +463,7 @@ namespace 自动字幕3._0 {
                                 System.Drawing.RectangleF rf2 = new System.Drawing.RectangleF(20, 20, sz.Width, sz.Height);
                                 System.Drawing.Font font2 = chinafont;//用的字体
                                 System.Drawing.StringFormat format2 = System.Drawing.StringFormat.GenericTypographic;//确定文字对齐方式
-                                float size2 = g.DpiY;//文字大小
+                                float dpi2 = g.DpiY;//每英寸点数
                                 float length = 0, high = 0, start_x = 0, start_y = 0, longest = 0;
                                 for (int i = 0; i < cp.Length; i++) {
                                     if (cp[i] >= 'a' && cp[i] <= 'z') {
@@ -522,11 +522,11 @@ namespace 自动字幕3._0 {
                                     // column.
                                     rf2 = new System.Drawing.RectangleF(start_x - sz.Width, start_y, sz.Width, sz.Height);
                                     format2 = System.Drawing.StringFormat.GenericTypographic;
-                                    size2 = g.DpiY;
-                                    using (System.Drawing.Drawing2D.GraphicsPath path = GetStringPath(cp[i].ToString(), size2, rf2, font2, format2)) {
+                                    dpi2 = g.DpiY;
+                                    using (System.Drawing.Drawing2D.GraphicsPath path = GetStringPath(cp[i].ToString(), dpi2, rf2, font2, format2)) {
                                         System.Drawing.RectangleF rf22 = rf2;
                                         rf22.Offset(yinyingH, yinyingZ);
-                                        using (System.Drawing.Drawing2D.GraphicsPath path1 = GetStringPath(cp[i].ToString(), size2, rf22, font2, format2)) {
+                                        using (System.Drawing.Drawing2D.GraphicsPath path1 = GetStringPath(cp[i].ToString(), dpi2, rf22, font2, format2)) {
                                             //画影
                                             g.FillPath(yinyingBrush, path1);
                                         }
@@ -582,7 +582,7 @@ namespace 自动字幕3._0 {
                                 System.Drawing.RectangleF rf1 = new System.Drawing.RectangleF(20, 20, sz1.Width, sz1.Height);
                                 System.Drawing.Font font1 = chinafont;//用的字体
                                 System.Drawing.StringFormat format1 = System.Drawing.StringFormat.GenericTypographic;//确定文字对齐方式
-                                float size1 = g.DpiY;//文字大小
+                                float dpi1 = g.DpiY;//每英寸点数
                                 float length1 = 0, high1 = 0, high2 = 0, start_x1 = 0, start_y1 = 0, longest1 = 0, heightest1 = 0;
                                 for (int i = 0; i < cp1.Length; i++) {
                                     if (cp1[i] >= 'a' && cp1[i] <= 'z') {
@@ -659,11 +659,11 @@ namespace 自动字幕3._0 {
                                     sz1 = g.MeasureString(cp1[i].ToString(), font1);
                                     rf1 = new System.Drawing.RectangleF(start_x1 - sz1.Width, start_y1, sz1.Width, sz1.Height);
                                     format1 = System.Drawing.StringFormat.GenericTypographic;
-                                    size1 = g.DpiY;
-                                    using (System.Drawing.Drawing2D.GraphicsPath path = GetStringPath(cp1[i].ToString(), size1, rf1, font1, format1)) {
+                                    dpi1 = g.DpiY;
+                                    using (System.Drawing.Drawing2D.GraphicsPath path = GetStringPath(cp1[i].ToString(), dpi1, rf1, font1, format1)) {
                                         System.Drawing.RectangleF rf21 = rf1;
                                         rf21.Offset(yinyingH, yinyingZ);
-                                        using (System.Drawing.Drawing2D.GraphicsPath path1 = GetStringPath(cp1[i].ToString(), size1, rf21, font1, format1)) {
+                                        using (System.Drawing.Drawing2D.GraphicsPath path1 = GetStringPath(cp1[i].ToString(), dpi1, rf21, font1, format1)) {
                                             //画影
                                             g.FillPath(yinyingBrush, path1);
                                         }
@@ -701,11 +701,11 @@ namespace 自动字幕3._0 {
                                     sz1 = g.MeasureString(cp2[i].ToString(), font1);
                                     rf1 = new System.Drawing.RectangleF(start_x1 - sz1.Width, start_y1, sz1.Width, sz1.Height);
                                     format1 = System.Drawing.StringFormat.GenericTypographic;
-                                    size1 = g.DpiY;
-                                    using (System.Drawing.Drawing2D.GraphicsPath path = GetStringPath(cp2[i].ToString(), size1, rf1, font1, format1)) {
+                                    dpi1 = g.DpiY;
+                                    using (System.Drawing.Drawing2D.GraphicsPath path = GetStringPath(cp2[i].ToString(), dpi1, rf1, font1, format1)) {
                                         System.Drawing.RectangleF rf21 = rf1;
                                         rf21.Offset(yinyingH, yinyingZ);
-                                        using (System.Drawing.Drawing2D.GraphicsPath path1 = GetStringPath(cp2[i].ToString(), size1, rf21, font1, format1)) {
+                                        using (System.Drawing.Drawing2D.GraphicsPath path1 = GetStringPath(cp2[i].ToString(), dpi1, rf21, font1, format1)) {
                                             //画影
                                             g.FillPath(yinyingBrush, path1);
                                         }
@@ -841,7 +841,7 @@ namespace 自动字幕3._0 {
                                 System.Drawing.RectangleF rf2 = new System.Drawing.RectangleF(20, 20, sz11.Width, sz11.Height);
                                 System.Drawing.Font font2 = chinafont;//用的字体
                                 System.Drawing.StringFormat format2 = System.Drawing.StringFormat.GenericTypographic;
-                                float size2 = g.DpiY;//文字大小
+                                float dpi2 = g.DpiY;//每英寸点数
                                 float length = 0, high = 0, start_x = 0, start_y = 0, heightest = 0;
                                 for (int i = 0; i < cp.Length; i++) {
                                     if (cp[i] >= 'a' && cp[i] <= 'z') {//a-z
@@ -906,11 +906,11 @@ namespace 自动字幕3._0 {
                                     // baseline.
                                     rf2 = new System.Drawing.RectangleF(start_x, start_y - sz11.Height, sz11.Width, sz11.Height);
                                     format2 = System.Drawing.StringFormat.GenericTypographic;
-                                    size2 = g.DpiY;
-                                    using (System.Drawing.Drawing2D.GraphicsPath path = GetStringPath(cp[i].ToString(), size2, rf2, font2, format2)) {
+                                    dpi2 = g.DpiY;
+                                    using (System.Drawing.Drawing2D.GraphicsPath path = GetStringPath(cp[i].ToString(), dpi2, rf2, font2, format2)) {
                                         System.Drawing.RectangleF rf22 = rf2;
                                         rf22.Offset(yinyingH, yinyingZ);
-                                        using (System.Drawing.Drawing2D.GraphicsPath path1 = GetStringPath(cp[i].ToString(), size2, rf22, font2, format2)) {
+                                        using (System.Drawing.Drawing2D.GraphicsPath path1 = GetStringPath(cp[i].ToString(), dpi2, rf22, font2, format2)) {
                                             //画影
                                             g.FillPath(yinyingBrush, path1);
                                         }
@@ -969,7 +969,7 @@ namespace 自动字幕3._0 {
                                 System.Drawing.RectangleF rf1 = new System.Drawing.RectangleF(20, 20, sz1.Width, sz1.Height);
                                 System.Drawing.Font font1 = chinafont;//用的字体
                                 System.Drawing.StringFormat format1 = System.Drawing.StringFormat.GenericTypographic;//确定文字对齐方式
-                                float size1 = g.DpiY;//文字大小
+                                float dpi1 = g.DpiY;//每英寸点数
                                 float length1 = 0, high1 = 0, high2 = 0, start_x1 = 0, start_y1 = 0, longest1 = 0, heightest1 = 0;
                                 for (int i = 0; i < cp1.Length; i++) {
                                     if (cp1[i] >= 'a' && cp1[i] <= 'z') {
@@ -1061,11 +1061,11 @@ namespace 自动字幕3._0 {
                                     sz1 = g.MeasureString(cp1[i].ToString(), font1);
                                     rf1 = new System.Drawing.RectangleF(start_x1, start_y1 - sz1.Height, sz1.Width, sz1.Height);
                                     format1 = System.Drawing.StringFormat.GenericTypographic;
-                                    size1 = g.DpiY;
-                                    using (System.Drawing.Drawing2D.GraphicsPath path = GetStringPath(cp1[i].ToString(), size1, rf1, font1, format1)) {
+                                    dpi1 = g.DpiY;
+                                    using (System.Drawing.Drawing2D.GraphicsPath path = GetStringPath(cp1[i].ToString(), dpi1, rf1, font1, format1)) {
                                         System.Drawing.RectangleF rf21 = rf1;
                                         rf21.Offset(yinyingH, yinyingZ);
-                                        using (System.Drawing.Drawing2D.GraphicsPath path1 = GetStringPath(cp1[i].ToString(), size1, rf21, font1, format1)) {
+                                        using (System.Drawing.Drawing2D.GraphicsPath path1 = GetStringPath(cp1[i].ToString(), dpi1, rf21, font1, format1)) {
                                             //画影
                                             g.FillPath(yinyingBrush, path1);
                                         }
@@ -1117,11 +1117,11 @@ namespace 自动字幕3._0 {
                                     sz1 = g.MeasureString(cp2[i].ToString(), font1);
                                     rf1 = new System.Drawing.RectangleF(start_x1, start_y1 - sz1.Height, sz1.Width, sz1.Height);
                                     format1 = System.Drawing.StringFormat.GenericTypographic;
-                                    size1 = g.DpiY;
-                                    using (System.Drawing.Drawing2D.GraphicsPath path4 = GetStringPath(cp2[i].ToString(), size1, rf1, font1, format1)) {
+                                    dpi1 = g.DpiY;
+                                    using (System.Drawing.Drawing2D.GraphicsPath path4 = GetStringPath(cp2[i].ToString(), dpi1, rf1, font1, format1)) {
                                         System.Drawing.RectangleF rf21 = rf1;
                                         rf21.Offset(yinyingH, yinyingZ);
-                                        using (System.Drawing.Drawing2D.GraphicsPath path5 = GetStringPath(cp2[i].ToString(), size1, rf21, font1, format1)) {
+                                        using (System.Drawing.Drawing2D.GraphicsPath path5 = GetStringPath(cp2[i].ToString(), dpi1, rf21, font1, format1)) {
                                             //画影
                                             g.FillPath(yinyingBrush, path5);
                                         }
@@ -1180,7 +1180,7 @@ namespace 自动字幕3._0 {
                                 System.Drawing.RectangleF rf2 = new System.Drawing.RectangleF(20, 20, sz11.Width, sz11.Height);
                                 System.Drawing.Font font2 = chinafont;//用的字体
                                 System.Drawing.StringFormat format2 = System.Drawing.StringFormat.GenericTypographic;
-                                float size2 = g.DpiY;//文字大小
+                                float dpi2 = g.DpiY;//每英寸点数
                                 float length = 0, high = 0, start_x = 0, start_y = 0, longest = 0;
                                 for (int i = 0; i < cp.Length; i++) {
                                     if (cp[i] >= 'a' && cp[i] <= 'z') {
@@ -1232,11 +1232,11 @@ namespace 自动字幕3._0 {
                                     // Right-aligned to start_x, like the sample column.
                                     rf2 = new System.Drawing.RectangleF(start_x - sz11.Width, start_y, sz11.Width, sz11.Height);
                                     format2 = System.Drawing.StringFormat.GenericTypographic;
-                                    size2 = g.DpiY;
-                                    using (System.Drawing.Drawing2D.GraphicsPath path = GetStringPath(cp[i].ToString(), size2, rf2, font2, format2)) {
+                                    dpi2 = g.DpiY;
+                                    using (System.Drawing.Drawing2D.GraphicsPath path = GetStringPath(cp[i].ToString(), dpi2, rf2, font2, format2)) {
                                         System.Drawing.RectangleF rf22 = rf2;
                                         rf22.Offset(yinyingH, yinyingZ);
-                                        using (System.Drawing.Drawing2D.GraphicsPath path1 = GetStringPath(cp[i].ToString(), size2, rf22, font2, format2)) {
+                                        using (System.Drawing.Drawing2D.GraphicsPath path1 = GetStringPath(cp[i].ToString(), dpi2, rf22, font2, format2)) {
                                             //画影
                                             g.FillPath(yinyingBrush, path1);
                                         }
@@ -1291,7 +1291,7 @@ namespace 自动字幕3._0 {
                                 System.Drawing.RectangleF rf1 = new System.Drawing.RectangleF(20, 20, sz1.Width, sz1.Height);
                                 System.Drawing.Font font1 = chinafont;//用的字体
                                 System.Drawing.StringFormat format1 = System.Drawing.StringFormat.GenericTypographic;//确定文字对齐方式
-                                float size1 = g.DpiY;//文字大小
+                                float dpi1 = g.DpiY;//每英寸点数
                                 float length1 = 0, high1 = 0, high2 = 0, start_x1 = 0, start_y1 = 0, longest1 = 0, heightest1 = 0;
                                 for (int i = 0; i < cp1.Length; i++) {
                                     if (cp1[i] >= 'a' && cp1[i] <= 'z') {
@@ -1371,11 +1371,11 @@ namespace 自动字幕3._0 {
                                     // right-aligned.
                                     rf1 = new System.Drawing.RectangleF(start_x1 - sz1.Width, start_y1, sz1.Width, sz1.Height);
                                     format1 = System.Drawing.StringFormat.GenericTypographic;
-                                    size1 = g.DpiY;
-                                    using (System.Drawing.Drawing2D.GraphicsPath path = GetStringPath(cp1[i].ToString(), size1, rf1, font1, format1)) {
+                                    dpi1 = g.DpiY;
+                                    using (System.Drawing.Drawing2D.GraphicsPath path = GetStringPath(cp1[i].ToString(), dpi1, rf1, font1, format1)) {
                                         System.Drawing.RectangleF rf21 = rf1;
                                         rf21.Offset(yinyingH, yinyingZ);
-                                        using (System.Drawing.Drawing2D.GraphicsPath path1 = GetStringPath(cp1[i].ToString(), size1, rf21, font1, format1)) {
+                                        using (System.Drawing.Drawing2D.GraphicsPath path1 = GetStringPath(cp1[i].ToString(), dpi1, rf21, font1, format1)) {
                                             //画影
                                             g.FillPath(yinyingBrush, path1);
                                         }
@@ -1413,11 +1413,11 @@ namespace 自动字幕3._0 {
                                     // Right-aligned to the second column's edge.
                                     rf1 = new System.Drawing.RectangleF(start_x1 - sz1.Width, start_y1, sz1.Width, sz1.Height);
                                     format1 = System.Drawing.StringFormat.GenericTypographic;
-                                    size1 = g.DpiY;
-                                    using (System.Drawing.Drawing2D.GraphicsPath path = GetStringPath(cp2[i].ToString(), size1, rf1, font1, format1)) {
+                                    dpi1 = g.DpiY;
+                                    using (System.Drawing.Drawing2D.GraphicsPath path = GetStringPath(cp2[i].ToString(), dpi1, rf1, font1, format1)) {
                                         System.Drawing.RectangleF rf21 = rf1;
                                         rf21.Offset(yinyingH, yinyingZ);
-                                        using (System.Drawing.Drawing2D.GraphicsPath path1 = GetStringPath(cp2[i].ToString(), size1, rf21, font1, format1)) {
+                                        using (System.Drawing.Drawing2D.GraphicsPath path1 = GetStringPath(cp2[i].ToString(), dpi1, rf21, font1, format1)) {
                                             //画影
                                             g.FillPath(yinyingBrush, path1);
                                         }
