@@ -257,7 +257,7 @@ namespace 自动字幕3._0
             FolderBrowserDialog folder = new FolderBrowserDialog();
             if (folder.ShowDialog() == DialogResult.OK)
             {
-                savefile = folder.SelectedPath.ToString();  //获取文件夹的绝对路径;    
+                savefile = folder.SelectedPath;  //获取文件夹的绝对路径;    
             }
 
             // Park every other page before showing one, and keep that order in every menu handler.

@@ -545,7 +545,7 @@ namespace 自动字幕3._0
             FolderBrowserDialog folder = new FolderBrowserDialog();
             if (folder.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                savefile = folder.SelectedPath.ToString();
+                savefile = folder.SelectedPath;
             }
         }
 

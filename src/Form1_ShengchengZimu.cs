@@ -374,8 +374,6 @@ namespace 自动字幕3._0
                                     string savePath = savefile + "/字幕图片/" + filename;
                                     try
                                     {
-                                        filename = "第" + (index + 1) + "句：" + DCH + ".png";
-                                        savePath = savefile + "/字幕图片/" + filename;
                                         bit.Save(savePath);
                                     }
                                     catch
@@ -987,8 +985,6 @@ namespace 自动字幕3._0
                                         try
                                         {
                                             // The pair is named after its first line only.
-                                            filename = "第" + (index + 1) + "句：" + DCH + ".png";
-                                            savePath = savefile + "/字幕图片/" + filename;
                                             bit.Save(savePath);
                                         }
                                         catch
